@@ -1,0 +1,76 @@
+namespace PELMETIA.MobileAPI {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class FetchBeneficiaryRequest {
+        private string signatureField;
+        
+        private string serviceNameField;
+        
+        private string dateStampField;
+        
+        private string customerIDField;
+        
+        private string companyCodeField;
+        
+        private string deviceIDField;
+
+        public string signature {
+            get {
+                return this.signatureField;
+            }
+            set {
+                this.signatureField = value;
+            }
+        }
+        
+        public string serviceName {
+            get {
+                return this.serviceNameField;
+            }
+            set {
+                this.serviceNameField = value;
+            }
+        }
+        
+        public string dateStamp {
+            get {
+                return this.dateStampField;
+            }
+            set {
+                this.dateStampField = value;
+            }
+        }
+        
+        public string CustomerID {
+            get {
+                return this.customerIDField;
+            }
+            set {
+                this.customerIDField = value;
+            }
+        }
+        
+        public string CompanyCode {
+            get {
+                return this.companyCodeField;
+            }
+            set {
+                this.companyCodeField = value;
+            }
+        }
+        
+        public string DeviceID {
+            get {
+                return this.deviceIDField;
+            }
+            set {
+                this.deviceIDField = value;
+            }
+        }
+    }
+}

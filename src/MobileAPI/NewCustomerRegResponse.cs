@@ -1,0 +1,48 @@
+namespace PELMETIA.MobileAPI {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class NewCustomerRegResponse {
+        
+        private string latestDataFetchTimeField;
+        
+        private string customerPreRegIDField;
+        
+        private ApiResponseData apiResponseField;
+        
+        /// <remarks/>
+        public string latestDataFetchTime {
+            get {
+                return this.latestDataFetchTimeField;
+            }
+            set {
+                this.latestDataFetchTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string customerPreRegID {
+            get {
+                return this.customerPreRegIDField;
+            }
+            set {
+                this.customerPreRegIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ApiResponseData ApiResponse {
+            get {
+                return this.apiResponseField;
+            }
+            set {
+                this.apiResponseField = value;
+            }
+        }
+    }
+}

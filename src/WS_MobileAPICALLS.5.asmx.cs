@@ -1,0 +1,557 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Web;
+using System.Web.Services;
+using System.Web.Script.Serialization;
+using System.Data.SqlClient;
+using System.IO;
+using Newtonsoft.Json;
+using System.Web.Script.Services;
+using System.Xml.Serialization;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Xml;
+
+using PELMETIA.AppClasses;
+using PELMETIA.MobileAPI;
+using PELMETIA.ID5Classes;
+
+using iTextSharp;
+using iTextSharp.text;
+using QRCoder;
+using System.Drawing.Imaging;
+using System.Web.Configuration;
+namespace PELMETIA
+{
+    //MOBILE API SERVICES
+    public partial class WS_MobileAPICALLS : System.Web.Services.WebService
+    {
+        #region For Pending KYC List-completed
+        [WebMethod]
+        [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
+        public FetchRejectKycResponse FetchRejectKycData(FetchRejectKycRequest objFetchRejectKycReq)
+        {
+            WS_MobileAPI objReqKyc = new WS_MobileAPI();
+            FetchRejectKycResponse _objReqKyc = new FetchRejectKycResponse();
+            try
+            {
+                if (ConfigurationManager.AppSettings["IsDeveloperLogRequired"] == "Y")
+                {
+                    AppLog.TraceService("MobileRequestLog", "DeviceID :" + objFetchRejectKycReq.DeviceId + "   Service : FetchRejectKycData Request :" + JsonConvert.SerializeObject(objFetchRejectKycReq));
+                }
+                _objReqKyc = objReqKyc.FetchRejectKycData(objFetchRejectKycReq);
+                GC.Collect();
+
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+            return _objReqKyc;
+        }
+        #endregion
+
+        #region for pending KYC list
+        [WebMethod]
+        [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
+        public UpdateRejectKycResponse UpdateRejectKycOperation(UpdateRejectKycRequest objUpdateRejectKyc)
+        {
+            WS_MobileAPI objUpRekyc = new WS_MobileAPI();
+            UpdateRejectKycResponse _objUpRekyc = new UpdateRejectKycResponse();
+            try
+            {
+            
+                string ErrorDiscription = string.Empty;
+                string ResultFlag = string.Empty;
+                string IsOCR = "1";
+                GETREJECTAPIREKYC(objUpdateRejectKyc, out ErrorDiscription, out IsOCR, out ResultFlag);
+                if (IsOCR == "1")
+                {
+                    if (ResultFlag.ToUpper().Trim().Contains(objUpdateRejectKyc.CustomerIDNo.ToUpper().Trim()))
+                    {
+                        _objUpRekyc = objUpRekyc.UpdateRejectKycOperation(objUpdateRejectKyc);
+                        string FrontImageName = string.Empty;
+                        string BackImageName = string.Empty;
+                        string Selfee = string.Empty;
+                        FrontImageName = objUpdateRejectKyc.Base64FrontImage.ToString().Trim();
+                        BackImageName = objUpdateRejectKyc.Base64BackImage.ToString().Trim();
+                        Selfee = objUpdateRejectKyc.Base64Selfie.ToString().Trim();
+                        if (FrontImageName != string.Empty)
+                        {
+                            string CustomImageNamef = FrontImageName.Trim();
+                            SaveRejectkycImageFront(CustomImageNamef, Convert.ToString(objUpdateRejectKyc.FrontImage));
+                        }
+                        if (BackImageName != string.Empty)
+                        {
+                            string CustomImageNameb = BackImageName.Trim();
+                            SaveRejectkycImageBack(CustomImageNameb, Convert.ToString(objUpdateRejectKyc.BackImage));
+                        }
+                        if (Selfee != string.Empty)
+                        {
+                            string CustomImageSelfee = Selfee.Trim();
+                            SaveRejectkycSelfee(CustomImageSelfee, Convert.ToString(objUpdateRejectKyc.CustImageUp));
+                        }
+                    }
+                    else
+                    {
+                        _objUpRekyc.ApiResponse = GetApiResponse(4, "Failed", "Entered ID Number is not matching with Uploaded ID document.");
+                        AppLog.TraceError("IDmissionResponse", "ReulstFlag 4 CustomerID" + objUpdateRejectKyc.PreRegID + "Failed:Entered ID Number is not matching with Uploaded ID document.");
+                    }
+
+                }
+                else if (IsOCR == "2")
+                {
+                    AppLog.TraceError("IDmissionResponse", "CustomerID rej-kyc" + objUpdateRejectKyc.PreRegID + " ReulstFlag 2 Failed:" + ErrorDiscription);
+                    _objUpRekyc.ApiResponse = GetApiResponse(2, "Failed", ErrorDiscription);
+                }
+                else if (IsOCR == "3")
+                {
+                    AppLog.TraceError("IDmissionResponse", "CustomerID rej-kyc" + objUpdateRejectKyc.PreRegID + " ReulstFlag 4 Failed:" + ErrorDiscription);
+                    _objUpRekyc.ApiResponse = GetApiResponse(4, "Failed", "Entered CPR is not matching with Uploaded CPR");
+                }
+                else
+                {
+                    AppLog.TraceError("IDmissionResponse", "CustomerID rej-kyc" + objUpdateRejectKyc.PreRegID + "ReulstFlag not in () Failed:" + ErrorDiscription);
+                    _objUpRekyc.ApiResponse = GetApiResponse(3, "Failed", ErrorDiscription);
+                }
+                objUpRekyc.KYCIDMISSIONLOG(objUpdateRejectKyc.CustomerIDNo, objUpdateRejectKyc.CustomerMobileNo, ErrorDiscription, 3, objUpdateRejectKyc.CustomerFirstName);
+                GC.Collect();
+            }
+            catch (Exception ex)
+            {
+                AppLog.TraceService("MObileAPIServiceErrorLog", "UpdateRejectKycOperation -CustomerID rej-kyc" + objUpdateRejectKyc.PreRegID + " DocUpload- Error" + ex.ToString());
+            }
+            return _objUpRekyc;
+        }
+        #endregion
+
+        #region For Fetch Common Parameter
+        [WebMethod]
+        [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
+        public FetchParameterResponse FetchParameter(FetchParameterRequest FetchParameterData)
+        {
+            FetchParameterResponse _objParamResponse = new FetchParameterResponse();
+            try
+            {
+                if (ConfigurationManager.AppSettings["IsDeveloperLogRequired"] == "Y")
+                {
+                    AppLog.TraceService("MobileRequestLog", "DeviceID :" + FetchParameterData.DeviceID + "   Service : FetchParameter Request :" + JsonConvert.SerializeObject(FetchParameterData));
+                }
+
+                WS_MobileAPI objFetchPram = new WS_MobileAPI();
+                _objParamResponse = objFetchPram.FetchParameter(FetchParameterData);
+                GC.Collect();
+            }
+            catch (Exception ex)
+            {
+                AppLog.TraceService("MObileAPIServiceErrorLog", "FetchParameter- Error" + ex.ToString());
+
+            }
+            return _objParamResponse;
+        }
+        #endregion
+
+        #region For FCMcheck
+        [WebMethod]
+        [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
+        public FetchFCMCheckResponse FetchFCMCheck(FetchFCMCheckRequest FetchFCMCheckData)
+        {
+            try
+            {
+                WS_MobileAPI _objFetchFCMCheck = new WS_MobileAPI();
+                FetchFCMCheckResponse _objFCMCheckResponse = new FetchFCMCheckResponse();
+                _objFCMCheckResponse = _objFetchFCMCheck.FetchFCMCheck(FetchFCMCheckData);
+                GC.Collect();// FORCE GC CLEANING
+                return (_objFCMCheckResponse);
+            }
+            catch (Exception ex)
+            {
+                return null;
+            }
+        }
+        #endregion
+
+
+        public void SaveImageFront(string FrontImageName, string RemCode)
+        {
+            string Front;
+            Front = FrontImageName; 
+            string name = RemCode + "800Front.jpeg";
+            string path = ConfigurationManager.AppSettings["KycImgFront"].ToString() + name.ToString();
+            byte[] bytes = Convert.FromBase64String(Front);
+            using (FileStream stream = new FileStream(path, FileMode.Create))
+            {
+                stream.Write(bytes, 0, bytes.Length);
+                stream.Flush();
+            }
+
+        }
+        public void SaveImageBack(string BackImageName,string RemCode)
+        {
+            string Back;
+            Back = BackImageName;
+
+            string name = RemCode + "800Back.jpeg";
+            string path = ConfigurationManager.AppSettings["KycImgBack"].ToString() + name.ToString();
+            byte[] bytes = Convert.FromBase64String(Back);
+            using (FileStream stream = new FileStream(path, FileMode.Create))
+            {
+                stream.Write(bytes, 0, bytes.Length);
+                stream.Flush();
+            }
+        }
+        public void SaveSelfee(string Selfee, string RemCode)
+        {
+            string Self;
+            Self = Selfee;
+
+            string name = RemCode + "800Selfee.jpeg";
+            string path = ConfigurationManager.AppSettings["KycImgSelfie"].ToString() + name.ToString();
+            byte[] bytes = Convert.FromBase64String(Self);
+            using (FileStream stream = new FileStream(path, FileMode.Create))
+            {
+                stream.Write(bytes, 0, bytes.Length);
+                stream.Flush();
+            }
+        }
+        public void SaveRejectkycImageFront(string FrontImageName, string RemCode)
+        {
+            string Front;
+            Front = FrontImageName; 
+            string name = RemCode;
+            string path = ConfigurationManager.AppSettings["KycImgFront"].ToString() + name.ToString();
+            byte[] bytes = Convert.FromBase64String(Front);
+            using (FileStream stream = new FileStream(path, FileMode.Create))
+            {
+                stream.Write(bytes, 0, bytes.Length);
+                stream.Flush();
+            }
+
+        }
+        public void SaveRejectkycImageBack(string BackImageName, string RemCode)
+        {
+            string Back;
+            Back = BackImageName;
+
+            string name = RemCode;
+            string path = ConfigurationManager.AppSettings["KycImgBack"].ToString() + name.ToString();
+            byte[] bytes = Convert.FromBase64String(Back);
+            using (FileStream stream = new FileStream(path, FileMode.Create))
+            {
+                stream.Write(bytes, 0, bytes.Length);
+                stream.Flush();
+            }
+        }
+        public void SaveRejectkycSelfee(string Selfee, string RemCode)
+        {
+            string Self;
+            Self = Selfee;
+
+            string name = RemCode;
+            string path = ConfigurationManager.AppSettings["KycImgSelfie"].ToString() + name.ToString();
+            byte[] bytes = Convert.FromBase64String(Self);
+            using (FileStream stream = new FileStream(path, FileMode.Create))
+            {
+                stream.Write(bytes, 0, bytes.Length);
+                stream.Flush();
+            }
+        }
+
+        public void mobuploadfilegeneration(string base64file, string fileName)
+        {
+            string filePath = ConfigurationManager.AppSettings["KycImgFront"].ToString();
+            string imagePath = Path.Combine(filePath, fileName);
+            if (base64file.Contains(","))
+            {
+                // Remove the prefix (data:image/png;base64,)
+                base64file = base64file.Substring(base64file.IndexOf(",") + 1);
+            }
+            byte[] bytes = Convert.FromBase64String(base64file);
+            //STEP 4: CREATE DIRECTORY IF IT DOES NOT EXIST
+            Directory.CreateDirectory(Path.GetDirectoryName(filePath));
+
+            //STEP 5: SAVE TO DIRECTORY
+            using (FileStream stream = new FileStream(imagePath, FileMode.Create))
+            {
+                stream.Write(bytes, 0, bytes.Length);
+                stream.Flush();
+            }
+
+
+        }
+        private void GetAPI(DocUploadRequest DocUploadData,out string ErrorDiscription, out string ResultFlag, out string RespIDno, out string Firstname, out string MiddleName, out string LastName, out string Dateofbirth, out string ExpiryDate,
+            out string Passportno, out string profession)
+        {
+            ResultFlag = string.Empty;
+            RespIDno = string.Empty;
+            ErrorDiscription = Firstname = MiddleName = LastName = Dateofbirth = ExpiryDate = Passportno = profession = string.Empty;
+            try
+            {
+                string strPayload = string.Empty;                                           
+                string strResponsePayload = string.Empty;
+                string Data = string.Empty;
+                AppLog.TraceError("IDmissionResponse", "CustomerID -" +DocUploadData.customerPreRegID + " - step 1");
+                string DateTiming = DateTime.Now.ToString("ddMMyyyyhhssmm");
+                string strserviceCallNo = DocUploadData.customerPreRegID + DateTime.Now.ToString("hhssmm").Trim();
+                string strXML = @"<?xml version='1.0' encoding='UTF-8'?>
+                                    <ServiceRequest>
+                                <PBCDetail>
+		                            <CompanyCode>100</CompanyCode>
+		                            <PBCUserName>PBCUSER</PBCUserName>
+		                            <PBCPassword>YOUR_PBC_PASSWORD</PBCPassword>
+		                            <PBCServiceCode>IDM</PBCServiceCode>
+		                            <PBCServiceMethod>IdMissionValidateId</PBCServiceMethod>
+		                            <PBCSource>PBC</PBCSource>
+		                            <PBCurl/>
+                                      <PBCTxnNo>" + strserviceCallNo + @"</PBCTxnNo>
+                                      <ServiceCallNo>" + DateTiming + @"</ServiceCallNo>
+                                      <ServiceDateTime>" + DateTiming + @"</ServiceDateTime>
+		                            <EntityCode>0</EntityCode>
+		                            <LogStatus>1</LogStatus>
+		                            <PBCOtherDetail/>
+	                      </PBCDetail>
+                          <RemDetail>
+                                      <RemAgentNo/>
+                                      <RemFullName>" + DocUploadData.Name+ @"</RemFullName>
+		                              <RemGender/>
+		                              <RemAddress1/>
+		                              <RemAddress2/>
+		                              <RemState/>
+		                              <RemCity/>
+		                              <RemDistrict/>
+		                              <RemZIPCODE/>
+		                              <RemISO3Country>GBR</RemISO3Country>
+                                      <RemMob>" + DocUploadData.MobileNo + @"</RemMob>
+		                              <RemIDCode>" + DocUploadData.IDMCode + @"</RemIDCode>
+                                      <RemIDNumber>" + DocUploadData.IDNo + @"</RemIDNumber>
+		                              <RemDOB/>
+		                              <RemEmail/>
+                                      <RemIdImageFront>" + DocUploadData.idFrontBase64 + @"</RemIdImageFront>
+                                      <RemIdImageBack>" + DocUploadData.idBackBase64 + @"</RemIdImageBack>
+		                              <Selfie>"+ DocUploadData.idSelfieBase64 + @"</Selfie>
+                         </RemDetail>
+                              <AdditionalData>
+		                          <ManualReviewRequired>N</ManualReviewRequired>
+		                          <BypassAgeValidation>N</BypassAgeValidation>
+		                          <BypassColorValidation>N</BypassColorValidation>
+		                          <DeDuplicationRequired>N</DeDuplicationRequired>
+		                          <BypassNameMatching>Y</BypassNameMatching>
+		                          <PostDataAPIRequired>N</PostDataAPIRequired>
+		                          <SendInputImagesInPost>N</SendInputImagesInPost>
+		                          <SendProcessedImagesInPost>N</SendProcessedImagesInPost>
+		                          <NeedImmediateResponse>N</NeedImmediateResponse>
+		                          <DeduplicationSynchronous>N</DeduplicationSynchronous>
+		                          <CaptureSecondaryId>N</CaptureSecondaryId>
+		                          <DetectLiveness>N</DetectLiveness>
+		                          <VerifyDataWithHost>N</VerifyDataWithHost>
+		                          <IdBackImageRequired>Y</IdBackImageRequired>
+	                               </AdditionalData>
+                             </ServiceRequest>";
+                AppLog.TraceError("IDmissionResponse", "CustomerID -" + DocUploadData.customerPreRegID + "  Request : " + strXML.Replace("<PBCPassword>YOUR_PBC_PASSWORD</PBCPassword>", "<PBCPassword>****</PBCPassword>"));
+                XmlDocument xmlDoc = objComm.GetXmlDocResponse(strXML);
+                StringReader oStringReader = new StringReader(xmlDoc.InnerXml.ToString());
+                xmlDoc.InnerXml.ToString();
+                DataSet dsret = new DataSet();
+                dsret.ReadXml(oStringReader);
+                AppLog.TraceError("IDmissionResponse", "CustomerID -" + DocUploadData.customerPreRegID + "  Response : " + xmlDoc.InnerXml.ToString());
+                if (dsret != null && dsret.Tables.Count > 0)
+                {
+                    if (dsret.Tables["ServiceResult"] != null)
+                    {
+                        StringWriter oStringWriters = new StringWriter();
+                        dsret.Tables[0].WriteXml(oStringWriters, XmlWriteMode.WriteSchema);
+                        string strXml = oStringWriters.ToString();
+                        DataTable ServiceResult = dsret.Tables["ServiceResult"];
+                        ResultFlag = ServiceResult.Rows[0]["Result_Flag"].ToString();
+                        string ErrorCode = ServiceResult.Rows[0]["Error_Code"].ToString();
+                        ErrorDiscription = ServiceResult.Rows[0]["Error_Description"].ToString();
+                        if (dsret != null && dsret.Tables.Count > 0 && dsret.Tables.Contains("ResultDetail"))
+                        {
+                            DataTable ResultDetail = dsret.Tables["ResultDetail"];
+                            if (ResultDetail != null && ResultDetail.Rows.Count > 0)
+                            {
+                                if (ResultDetail.Columns.Contains("ExtractedFirstname"))
+                                {
+                                    Firstname = ResultDetail.Rows[0]["ExtractedFirstname"].ToString();
+                                }
+                                if (ResultDetail.Columns.Contains("ExtractedMiddlename"))
+                                {
+                                    MiddleName = ResultDetail.Rows[0]["ExtractedMiddlename"].ToString();
+                                }
+                                if (ResultDetail.Columns.Contains("ExtractedLastName"))
+                                {
+                                    LastName = ResultDetail.Rows[0]["ExtractedLastName"].ToString();
+                                }
+                                if (ResultDetail.Columns.Contains("ExtractedDateofbirth"))
+                                {
+                                    Dateofbirth = ResultDetail.Rows[0]["ExtractedDateofbirth"].ToString();
+                                }
+                                if (ResultDetail.Columns.Contains("ExtractedExpiryDate"))
+                                {
+                                    ExpiryDate = ResultDetail.Rows[0]["ExtractedExpiryDate"].ToString();
+                                }
+                                if (ResultDetail.Columns.Contains("ExtractedPassportno"))
+                                {
+                                    Passportno = ResultDetail.Rows[0]["ExtractedPassportno"].ToString();
+                                }
+                                if (ResultDetail.Columns.Contains("ExtractedIdNumber"))
+                                {
+                                    RespIDno = ResultDetail.Rows[0]["ExtractedIdNumber"].ToString();
+                                }
+                                if (ResultDetail.Columns.Contains("ExtractedProfession"))
+                                {
+                                    profession = ResultDetail.Rows[0]["ExtractedProfession"].ToString();
+                                }
+                                AppLog.TraceError("IDmissionResponse", "CustomerID -" + DocUploadData.customerPreRegID + "  Result_Flag RespIDno : " + RespIDno);
+                            }
+
+                        }
+                    }
+                    else
+                    {
+                        ResultFlag = string.Empty;
+                        ErrorDiscription = string.Empty;
+                    }
+                }
+                else
+                {
+                    ResultFlag = string.Empty;
+                    ErrorDiscription = string.Empty;
+                }
+              
+
+            }
+            catch (Exception Ex)
+            {
+                AppLog.TraceError("IDmissionResponse", "CustomerID -" + DocUploadData.customerPreRegID + "  ********Error*********  : " + Ex.ToString());
+            }
+        }
+        private void GetAPIREKYC(RekycRequest DocUploadData, out string ErrorDiscription, out string ResultFlag, out string RespIDno)
+        {
+            ResultFlag = string.Empty;
+            RespIDno = string.Empty;
+            ErrorDiscription = string.Empty;
+            try
+            {
+                string strPayload = string.Empty;             
+                string strResponsePayload = string.Empty;
+                string Data = string.Empty;
+                string FrontImageName = DocUploadData.base64FrontImage.ToString().Trim();
+                string BackImageName = DocUploadData.base64BackImage.ToString().Trim();
+                string Selfee = DocUploadData.base64Selfee.ToString().Trim();
+                string strDocumentImagePath = string.Empty;
+                
+                string DateTiming = DateTime.Now.ToString("ddMMyyyyhhssmm");
+                string strserviceCallNo = DocUploadData.IDNo + DateTime.Now.ToString("hhssmm").Trim();
+                string strXML = @"<?xml version='1.0' encoding='UTF-8'?>
+                                    <ServiceRequest>
+                                <PBCDetail>
+		                            <CompanyCode>100</CompanyCode>
+		                            <PBCUserName>PBCUSER</PBCUserName>
+		                            <PBCPassword>YOUR_PBC_PASSWORD</PBCPassword>
+		                            <PBCServiceCode>IDM</PBCServiceCode>
+		                            <PBCServiceMethod>IdMissionValidateId</PBCServiceMethod>
+		                            <PBCSource>PBC</PBCSource>
+		                            <PBCurl/>
+                                      <PBCTxnNo>" + strserviceCallNo + @"</PBCTxnNo>
+                                      <ServiceCallNo>" + DateTiming + @"</ServiceCallNo>
+                                      <ServiceDateTime>" + DateTiming + @"</ServiceDateTime>
+		                            <EntityCode>0</EntityCode>
+		                            <LogStatus>1</LogStatus>
+		                            <PBCOtherDetail/>
+	                      </PBCDetail>
+                          <RemDetail>
+                                      <RemAgentNo/>
+                                      <RemFullName>"+ DocUploadData.Name+ @"</RemFullName>
+		                              <RemGender/>
+		                              <RemAddress1/>
+		                              <RemAddress2/>
+		                              <RemState/>
+		                              <RemCity/>
+		                              <RemDistrict/>
+		                              <RemZIPCODE/>
+		                              <RemISO3Country>GBR</RemISO3Country>
+                                      <RemMob>" + DocUploadData.MobNo + @"</RemMob>
+		                              <RemIDCode>" + DocUploadData.IDMCode + @"</RemIDCode>
+                                      <RemIDNumber>" + DocUploadData.IDNo + @"</RemIDNumber>
+		                              <RemDOB/>
+		                              <RemEmail/>
+                                      <RemIdImageFront>" + DocUploadData.base64FrontImage + @"</RemIdImageFront>
+                                      <RemIdImageBack>" + DocUploadData.base64BackImage + @"</RemIdImageBack>
+		                              <Selfie>" + DocUploadData.base64Selfee + @"</Selfie>
+                         </RemDetail>
+                              <AdditionalData>
+		                          <ManualReviewRequired>N</ManualReviewRequired>
+		                          <BypassAgeValidation>N</BypassAgeValidation>
+		                          <BypassColorValidation>N</BypassColorValidation>
+		                          <DeDuplicationRequired>N</DeDuplicationRequired>
+		                          <BypassNameMatching>Y</BypassNameMatching>
+		                          <PostDataAPIRequired>N</PostDataAPIRequired>
+		                          <SendInputImagesInPost>N</SendInputImagesInPost>
+		                          <SendProcessedImagesInPost>N</SendProcessedImagesInPost>
+		                          <NeedImmediateResponse>N</NeedImmediateResponse>
+		                          <DeduplicationSynchronous>N</DeduplicationSynchronous>
+		                          <CaptureSecondaryId>N</CaptureSecondaryId>
+		                          <DetectLiveness>N</DetectLiveness>
+		                          <VerifyDataWithHost>N</VerifyDataWithHost>
+		                          <IdBackImageRequired>Y</IdBackImageRequired>
+	                               </AdditionalData>
+                             </ServiceRequest>";
+                AppLog.TraceError("IDmissionResponse", "CustomerID ID renwal-" + DocUploadData.IDNo + "  Request : " + strXML.Replace("<PBCPassword>YOUR_PBC_PASSWORD</PBCPassword>", "<PBCPassword>****</PBCPassword>"));
+                XmlDocument xmlDoc = objComm.GetXmlDocResponse(strXML);
+                StringReader oStringReader = new StringReader(xmlDoc.InnerXml.ToString());
+                xmlDoc.InnerXml.ToString();
+                DataSet dsret = new DataSet();
+
+                dsret.ReadXml(oStringReader);
+                AppLog.TraceError("IDmissionResponse", "CustomerID ID renwal-" + DocUploadData.IDNo + "  Response : " + xmlDoc.InnerXml.ToString());
+                if (dsret != null && dsret.Tables.Count > 0)
+                {
+                    if (dsret.Tables["ServiceResult"] != null)
+                    {
+                        StringWriter oStringWriters = new StringWriter();
+                        dsret.Tables[0].WriteXml(oStringWriters, XmlWriteMode.WriteSchema);
+                        string strXml = oStringWriters.ToString();
+                        DataTable ServiceResult = dsret.Tables["ServiceResult"];
+                        ResultFlag = ServiceResult.Rows[0]["Result_Flag"].ToString();
+                        string ErrorCode = ServiceResult.Rows[0]["Error_Code"].ToString();
+                        ErrorDiscription = ServiceResult.Rows[0]["Error_Description"].ToString();
+                        if (dsret != null && dsret.Tables.Count > 0 && dsret.Tables.Contains("ResultDetail"))
+                        {
+                            DataTable ResultDetail = dsret.Tables["ResultDetail"];
+                            if (ResultDetail != null && ResultDetail.Rows.Count > 0)
+                            {
+                                if (ResultDetail.Columns.Contains("ExtractedIdNumber"))
+                                {
+                                    RespIDno = ResultDetail.Rows[0]["ExtractedIdNumber"].ToString();
+                                }
+                                AppLog.TraceError("IDmissionResponse", "CustomerID ID renwal-" + DocUploadData.IDNo + "  Result_Flag RespIDno : " + RespIDno);
+                            }
+
+                        }
+                    }
+                    else
+                    {
+                        ResultFlag = string.Empty;
+                        ErrorDiscription = string.Empty;
+                    }
+                }
+                else
+                {
+                    ResultFlag = string.Empty;
+                    ErrorDiscription = string.Empty;
+                }
+
+            }
+            catch (Exception Ex)
+            {
+                AppLog.TraceError("IDmissionResponse", "CustomerID ID renwal-" + DocUploadData.IDNo + "  ********Error*********  : " + Ex.ToString());
+            }
+        }
+
+    }
+}
