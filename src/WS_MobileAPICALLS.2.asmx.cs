@@ -13,21 +13,16 @@ using iTextSharp.text.pdf;
 using iTextSharp.text;
 using System.Security.Cryptography;
 using System.Net.Security;
-using PELMETIA.ADBServices;
 
 using System.Web.SessionState;
 using PELMETIA.AppClasses;
-using PELMETIA.MobSessionManager;
 using PELMETIA.MobMailLogs;
 using PELMETIA.MobileAPI;
-using PELMETIA.MobPostGrDBFunctions;
-using PELMETIA.ALLARELCybersorceServices;
 using QRCoder;
 
 namespace PELMETIA
 {
-    [System.Web.Script.Services.ScriptService]
-    public class WS_MobileAPICALLS : System.Web.Services.WebService
+    public partial class WS_MobileAPICALLS : System.Web.Services.WebService
     {
 
         [WebMethod]

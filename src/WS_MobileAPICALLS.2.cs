@@ -81,7 +81,7 @@ namespace PELMETIA
                     //For live Promotions.. generate the QR image.
                     string refno = AddCustomerLoyaltyRedeemResponse.CustLtMail[0].refno.ToString();
                     QRCoder.QRCodeGenerator generator = new QRCoder.QRCodeGenerator();
-                    QRCoder.QRCodeGenerator.QRCode qrcode = generator.CreateQrCode(refno, QRCoder.QRCodeGenerator.ECCLevel.Q);
+                    QRCoder.QRCode qrcode = new QRCoder.QRCode(generator.CreateQrCode(refno, QRCoder.QRCodeGenerator.ECCLevel.Q));
 
                     System.Web.UI.WebControls.Image imgQRCode = new System.Web.UI.WebControls.Image();
                     imgQRCode.Height = Unit.Pixel(150);

@@ -94,7 +94,7 @@ namespace PELMETIA
                                  "TIMES_ROMAN"
                                  , 11
                                  , iTextSharp.text.Font.BOLD
-                                 , iTextSharp.text.Color.WHITE
+                                 , iTextSharp.text.BaseColor.White
                                  )
                                  )
                                  );
@@ -103,7 +103,7 @@ namespace PELMETIA
 
                         cell.HorizontalAlignment = PdfPCell.ALIGN_CENTER;
                         cell.Border = 0;
-                        cell.BackgroundColor = iTextSharp.text.html.WebColors.GetRGBColor("#c8e3f2");
+                        cell.BackgroundColor = iTextSharp.text.html.WebColors.GetRgbColor("#c8e3f2");
                         
                         table.AddCell(cell);              
 
@@ -179,7 +179,7 @@ namespace PELMETIA
                         PdfPCell cheadersender = new PdfPCell(new Phrase("REMITTER DETAILS", new Font(Font.HELVETICA, 9, Font.NORMAL)));
                         cheadersender.Padding = 5f;
                         cheadersender.Border = 0;
-                        cheadersender.BackgroundColor = iTextSharp.text.html.WebColors.GetRGBColor("#7da7d9");
+                        cheadersender.BackgroundColor = iTextSharp.text.html.WebColors.GetRgbColor("#7da7d9");
                         cheadersender.HorizontalAlignment = 0;
                         tablesender.AddCell(cheadersender);
 
@@ -377,14 +377,14 @@ namespace PELMETIA
                         PdfPCell cCountryIcon = new PdfPCell(new Phrase("BENEFICIARY DETAILS", new Font(Font.HELVETICA, 10, Font.NORMAL)));
                         cCountryIcon.Padding = 5f;
                         cCountryIcon.Border = 0;
-                        cCountryIcon.BackgroundColor = iTextSharp.text.html.WebColors.GetRGBColor("#e6c6d1");
+                        cCountryIcon.BackgroundColor = iTextSharp.text.html.WebColors.GetRgbColor("#e6c6d1");
                         cCountryIcon.HorizontalAlignment = 0;
                         tableBeneficiaryTitle.AddCell(cCountryIcon);
 
                         PdfPCell cBeneficiaryTitle = new PdfPCell(new Phrase("TRANSACTION DETAILS", new Font(Font.HELVETICA, 10, Font.NORMAL)));
                         cBeneficiaryTitle.Padding = 5f;
                         cBeneficiaryTitle.Border = 0;
-                        cBeneficiaryTitle.BackgroundColor = iTextSharp.text.html.WebColors.GetRGBColor("#e6c6d1");
+                        cBeneficiaryTitle.BackgroundColor = iTextSharp.text.html.WebColors.GetRgbColor("#e6c6d1");
                         cBeneficiaryTitle.HorizontalAlignment = 0;
                         tableBeneficiaryTitle.AddCell(cBeneficiaryTitle);
 

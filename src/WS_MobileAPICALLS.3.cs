@@ -15,7 +15,7 @@ namespace PELMETIA
 {
     public partial class WS_MobileAPICALLS : System.Web.Services.WebService
     {
-        CommonClass objComm = new CommonClass();
+        WS_MobileAPICALLS objComm => this;
 
 
         private void GETREJECTAPIREKYC(MobileAPI.UpdateRejectKycRequest DocUploadData, out string ErrorDiscription, out string ResultFlag, out string RespIDno)

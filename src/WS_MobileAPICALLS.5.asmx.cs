@@ -18,9 +18,7 @@ using System.Xml;
 
 using PELMETIA.AppClasses;
 using PELMETIA.MobileAPI;
-using PELMETIA.ID5Classes;
 
-using iTextSharp;
 using iTextSharp.text;
 using QRCoder;
 using System.Drawing.Imaging;

@@ -13,16 +13,13 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Runtime.Serialization.Json;
 using PELMETIA.AppClasses;
-using PELMETIA.ChequeBookRequest;
 using PELMETIA.MobileAPI;
 using System.Web.Configuration;
-using PELMETIA.CustomerDataPurge;
 using System.Data.SqlClient;
 using System.Web.Hosting;
 using System.IO.Compression;
 using Newtonsoft.Json.Linq;
 using PELMETIA.MobMailLogs;
-using PELMETIA.MobMailBodies;
 namespace PELMETIA
 {
     [System.Web.Script.Services.ScriptService]

@@ -1,9 +1,7 @@
 namespace PELMETIA
 {
     using PELMETIA.AppClasses;
-    using PELMETIA.BAPL;
     using PELMETIA.MobileAPI;
-    using PELMETIA.Tracer;
     using Newtonsoft.Json;
     using System;
     using System.Linq;

@@ -1,0 +1,33 @@
+namespace PELMETIA.MobileAPI {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class FetchLPCmpyResponse {
+        
+        private string latestDataFetchTimeField;
+        
+        private ApiResponseData apiResponseField;
+        
+        public string latestDataFetchTime {
+            get {
+                return this.latestDataFetchTimeField;
+            }
+            set {
+                this.latestDataFetchTimeField = value;
+            }
+        }
+        
+        public ApiResponseData ApiResponse {
+            get {
+                return this.apiResponseField;
+            }
+            set {
+                this.apiResponseField = value;
+            }
+        }
+    }
+}
