@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="WS_MobileAPICALLS.asmx.cs" Class="PELMETIA.WS_MobileAPICALLS" %>
