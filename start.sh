@@ -22,7 +22,7 @@ stop() {
 if [ "${1:-}" = stop ]; then stop; exit 0; fi
 
 stop
-mkdir -p "$run"
+mkdir -p "$run" "$top/src/QRCODE" "$top/src/Receipts" "$top/src/KYC/Front" "$top/src/KYC/Back" "$top/src/KYC/Selfie"
 dotnet build "$top/stubs/Stubs.csproj" -nologo -v q || exit 1
 
 cat > "$run/nginx.conf" <<CONF
