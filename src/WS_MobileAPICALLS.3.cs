@@ -514,7 +514,7 @@ namespace PELMETIA
                                     }
                                     else if (rateconfiguration == "N")
                                     {
-                                        rateOutput[0].tellerRate = Convert.ToString(offlineTellerRate);
+                                        rateOutput[0].tellerRate = Convert.ToString(offlinerate);
 
                                         if ((1 / costRate) > offlinerate)
                                         {
