@@ -109,8 +109,9 @@ namespace PELMETIA.Stubs
             return Result("1", "0", "SUCCESS", "ID found", detail);
         }
 
-        // IDM / IdMissionValidateId: all three images must be present and base64; no OCR, the "extracted"
-        // ID number is the one sent and the names are split from RemFullName (first / middle... / last word).
+        // IDM / IdMissionValidateId: all three images must be present and base64; no OCR: the "extracted"
+        // ID number is a number written as text in the front image (a test document), else the one sent,
+        // and the names are split from RemFullName (first / middle... / last word).
         private static string IdMission(XmlDocument request)
         {
             foreach (string image in new[] { "RemIdImageFront", "RemIdImageBack", "Selfie" })
@@ -128,9 +129,10 @@ namespace PELMETIA.Stubs
             string last = names.Length > 1 ? names[names.Length - 1] : string.Empty;
             string middle = names.Length > 2 ? string.Join(" ", names, 1, names.Length - 2) : string.Empty;
 
+            Match written = Regex.Match(Encoding.ASCII.GetString(Convert.FromBase64String(Text(request, "/ServiceRequest/RemDetail/RemIdImageFront"))), @"\d{6,}");
             var detail = new List<KeyValuePair<string, string>>
             {
-                Pair("ExtractedIdNumber", Text(request, "/ServiceRequest/RemDetail/RemIDNumber")),
+                Pair("ExtractedIdNumber", written.Success ? written.Value : Text(request, "/ServiceRequest/RemDetail/RemIDNumber")),
                 Pair("ExtractedFirstname", first),
                 Pair("ExtractedMiddlename", middle),
                 Pair("ExtractedLastName", last),

@@ -113,7 +113,9 @@ namespace PELMETIA.Stubs
         {
             string id = custOTPData?.CustomerID;
             if (Empty(id)) return new FetchCustOTPResponse { ApiResponse = Refused("CustomerID is required") };
-            var mail = new CustomerRegMail { Status = "1", mobile = StandInMobile, email = "customer" + id + "@pelmetia.local", subBy = "0", CustName = "Customer " + id };
+            // Who submitted the registration is not in the request: an odd customer number stands for one a representative submitted.
+            string subBy = (id[id.Length - 1] - '0') % 2 == 1 ? "1" : "0";
+            var mail = new CustomerRegMail { Status = "1", mobile = StandInMobile, email = "customer" + id + "@pelmetia.local", subBy = subBy, CustName = "Customer " + id };
             return new FetchCustOTPResponse { ApiResponse = Ok("Customer verified", "Customer " + id), CustomerMail = new[] { mail } };
         }
 
