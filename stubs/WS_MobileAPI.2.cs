@@ -194,7 +194,7 @@ namespace PELMETIA.Stubs
             return new AddBeneficiaryResponse
             {
                 ApiResponse = Ok(message, "Beneficiary " + beneId + " " + BeneName(r) + " of customer " + r.CustomerID),
-                SucessFlag = "Sucess", BenID = beneId, BenName = BeneName(r), OTP = NewNumber(6),
+                SucessFlag = Success, BenID = beneId, BenName = BeneName(r), OTP = NewNumber(6),
                 CustMobile = MobileOf(r.CustomerID), CustName = "CUSTOMER " + r.CustomerID, Email = r.Email,
             };
         }
@@ -204,7 +204,7 @@ namespace PELMETIA.Stubs
         {
             var r = deleteBeneficiaryRequest;
             if (Empty(r?.CustomerID, r?.BeneSlNo)) return new DeleteBeneficiaryResponse { ApiResponse = Refused("CustomerID and BeneSlNo are required") };
-            return new DeleteBeneficiaryResponse { ApiResponse = Ok("Beneficiary deleted", "Beneficiary " + r.BeneSlNo + " of customer " + r.CustomerID), SucessFlag = "Sucess" };
+            return new DeleteBeneficiaryResponse { ApiResponse = Ok("Beneficiary deleted", "Beneficiary " + r.BeneSlNo + " of customer " + r.CustomerID), SucessFlag = Success };
         }
 
         [WebMethod]
@@ -260,7 +260,7 @@ namespace PELMETIA.Stubs
             if (Empty(r?.txnRefNo)) return new FetchTxnSchReceiptResponse { ApiResponse = Refused("txnRefNo is required") };
             var receipt = new SchFeeTxnReceipt
             {
-                customerID = r.customerID, refNo = r.txnRefNo, studDate = DateTime.Now.ToString("dd/MM/yyyy"), sstate = "A", sstatus = "PAID", schoolCode = "SCH1", schName = "SCHOOL SCH1",
+                customerID = r.customerID, refNo = r.txnRefNo, studDate = Today(), sstate = "A", sstatus = "PAID", schoolCode = "SCH1", schName = "SCHOOL SCH1",
                 applfeeStrct = "1", applyfeeType = "1", annualfeeCheck = "N", fromMonth = "1", toMonth = "2", totalAmount = "1010.00", charge = "10.00", chargeType = "1", schCharge = "10.00", totalAmtNOCharge = "1000.00",
             };
             return new FetchTxnSchReceiptResponse
@@ -363,7 +363,7 @@ namespace PELMETIA.Stubs
             if (Empty(r?.DeviceId)) return new UserChangePwdResponse { ApiResponse = Refused("DeviceId is required"), flag = "Failed" };
             return new UserChangePwdResponse
             {
-                ApiResponse = Ok("PIN changed", "Device " + r.DeviceId), flag = "Sucess",
+                ApiResponse = Ok("PIN changed", DeviceText(r.DeviceId)), flag = Success,
                 CustomerMail = new[] { new CustomerPwdMail { FULLNAME = "CUSTOMER OF DEVICE " + r.DeviceId, Mobile = MobileOf(r.DeviceId) } },
             };
         }
@@ -379,9 +379,7 @@ namespace PELMETIA.Stubs
         [WebMethod]
         public TransactionStatusUpdateResponse RemittanceUpdateStatus(TransactionStatusUpdateRequest reqconfirmRemittance)
         {
-            var r = reqconfirmRemittance;
-            if (Empty(r?.DeviceId)) return new TransactionStatusUpdateResponse { ApiResponse = Refused("DeviceId is required") };
-            return new TransactionStatusUpdateResponse { ApiResponse = Ok("Transaction status updated", "Device " + r.DeviceId) };
+            return new TransactionStatusUpdateResponse { ApiResponse = ForDevice(reqconfirmRemittance?.DeviceId, "Transaction status updated") };
         }
 
         [WebMethod]
@@ -389,7 +387,7 @@ namespace PELMETIA.Stubs
         {
             var r = objTransactionStatus;
             if (Empty(r?.DeviceId)) return new FetchTxnStatusResponse { ApiResponse = Refused("DeviceId is required") };
-            return new FetchTxnStatusResponse { ApiResponse = Ok("Transaction status", "Device " + r.DeviceId), TxnStatus = "PAID" };
+            return new FetchTxnStatusResponse { ApiResponse = Ok("Transaction status", DeviceText(r.DeviceId)), TxnStatus = "PAID" };
         }
 
         // The next three requests carry no fields: nothing to check or echo.
@@ -418,16 +416,16 @@ namespace PELMETIA.Stubs
             if (Empty(r?.transrefno)) return new AddTransReceiptResponse { ApiResponse = Refused("transrefno is required") };
             string customer = r.custid.ToString();
             string xml = Table("Receipts", "Receipt",
-                "SOURCETYPE", "M", "RM_TRANSREFNO", r.transrefno, "TTNO", "TT" + r.transrefno, "RM_MADEON", DateTime.Now.ToString("dd/MM/yyyy"), "PDTDELTYPE", "BANK TRANSFER",
+                "SOURCETYPE", "M", "RM_TRANSREFNO", r.transrefno, "TTNO", "TT" + r.transrefno, "RM_MADEON", Today(), "PDTDELTYPE", "BANK TRANSFER",
                 "RM_REMID", customer, "RM_NAME", "CUSTOMER " + customer, "RM_NATIONALITY", "INDIA", "RM_IDTYPE", "QID", "RM_IDNUMBER", "28435600001", "RM_EXPDATE", "31/12/2030",
                 "RM_MOBILENO", MobileOf(customer), "RM_POT", "FAMILY SUPPORT", "SOI", "SALARY", "COMPANY", "EMPLOYER OF " + customer, "PROFESSION", "ENGINEER", "RM_ADDRESS", "DOHA QATAR",
                 "BeneAccountName", "BENEFICIARY1 OF " + customer, "CURRENCYAMOUNT", "INR 22,850.00", "RM_FCAMT", "22,850.00", "accountdetails", customer + "0001", "RM_BCRATE", "22.85",
                 "BankDetails", "BANK OF IND, MAIN BRANCH", "RATEDIV", "0.0438", "RELATION", "BROTHER", "RM_LCAMT", "1,000.00", "BENNATIONALITY", "INDIA", "RM_CHRG1", "15.00",
                 "BEN_DCOUNME", "INDIA", "RM_NETAMOUNT", "1,015.00", "RM_PRODUCT", "INDIA BANK TRANSFER", "RM_PAYTYPENME", "CASH", "VAT", "0.75", "RM_AMTRECEIVED", "1,015.75",
-                "CurrentDate", DateTime.Now.ToString("dd/MM/yyyy"), "CurrentTime", DateTime.Now.ToString("HH:mm:ss"), "STATUS", "PAID", "TERMS", "Terms and conditions apply.");
+                "CurrentDate", Today(), "CurrentTime", DateTime.Now.ToString("HH:mm:ss"), "STATUS", "PAID", "TERMS", "Terms and conditions apply.");
             return new AddTransReceiptResponse
             {
-                ApiResponse = Ok("Receipt created", "Reference " + r.transrefno + " of customer " + customer), flag = "Sucess",
+                ApiResponse = Ok("Receipt created", "Reference " + r.transrefno + " of customer " + customer), flag = Success,
                 DtValues = xml, Pdfname = r.transrefno + ".pdf", Pdflinkname = "Receipts/" + r.transrefno + ".pdf",
             };
         }
@@ -481,7 +479,7 @@ namespace PELMETIA.Stubs
         {
             var r = objTransferModeRequest;
             if (Empty(r?.DeviceId)) return new FetchTransferModeResponse { ApiResponse = Refused("DeviceId is required") };
-            return new FetchTransferModeResponse { ApiResponse = Ok("Transfer modes", "Device " + r.DeviceId), TransferModes = new[] { new TransferMode { CODE = "BANK" }, new TransferMode { CODE = "CASH" } } };
+            return new FetchTransferModeResponse { ApiResponse = Ok("Transfer modes", DeviceText(r.DeviceId)), TransferModes = new[] { new TransferMode { CODE = "BANK" }, new TransferMode { CODE = "CASH" } } };
         }
 
         [WebMethod]
@@ -568,7 +566,7 @@ namespace PELMETIA.Stubs
         {
             var r = VideoUploadData;
             if (Empty(r?.customerPreRegID, r?.ImageName)) return new VideoUploadResponse { ApiResponse = Refused("customerPreRegID and ImageName are required") };
-            return new VideoUploadResponse { ApiResponse = Ok("Video uploaded", "Pre-registration " + r.customerPreRegID + ", file " + r.ImageName), SucessFlag = "Sucess", customerPreRegID = r.customerPreRegID };
+            return new VideoUploadResponse { ApiResponse = Ok("Video uploaded", "Pre-registration " + r.customerPreRegID + ", file " + r.ImageName), SucessFlag = Success, customerPreRegID = r.customerPreRegID };
         }
 
         [WebMethod]
@@ -576,7 +574,7 @@ namespace PELMETIA.Stubs
         {
             var r = ImageUploadData;
             if (Empty(r?.customerPreRegID, r?.CustImageUp)) return new ImageUploadResponse { ApiResponse = Refused("customerPreRegID and CustImageUp are required") };
-            return new ImageUploadResponse { ApiResponse = Ok("Image uploaded", "Pre-registration " + r.customerPreRegID + ", file " + r.CustImageUp), SucessFlag = "Sucess", customerPreRegID = r.customerPreRegID };
+            return new ImageUploadResponse { ApiResponse = Ok("Image uploaded", "Pre-registration " + r.customerPreRegID + ", file " + r.CustImageUp), SucessFlag = Success, customerPreRegID = r.customerPreRegID };
         }
 
         [WebMethod]
@@ -587,7 +585,7 @@ namespace PELMETIA.Stubs
             return new DocUploadResponse
             {
                 ApiResponse = Ok("Documents uploaded", "Pre-registration " + r.customerPreRegID + ", ID " + r.IDNo + ", name " + r.Name + ", mobile " + r.MobileNo),
-                SucessFlag = "Sucess", customerPreRegID = r.customerPreRegID, QIDNumber = r.IDNo, Firstname = r.Name,
+                SucessFlag = Success, customerPreRegID = r.customerPreRegID, QIDNumber = r.IDNo, Firstname = r.Name,
             };
         }
 
@@ -597,7 +595,7 @@ namespace PELMETIA.Stubs
             var r = KycApproveData;
             if (Empty(r?.customerPreRegID)) return new KycApproveResponse { ApiResponse = Refused("customerPreRegID is required") };
             string remCode = NewNumber(6);
-            return new KycApproveResponse { ApiResponse = Ok("KYC approved", "Customer " + remCode + ", pre-registration " + r.customerPreRegID + ", mobile " + r.CustMobileNo + ", ID " + r.CustIIDNo), SucessFlag = "Sucess", RemCode = remCode };
+            return new KycApproveResponse { ApiResponse = Ok("KYC approved", "Customer " + remCode + ", pre-registration " + r.customerPreRegID + ", mobile " + r.CustMobileNo + ", ID " + r.CustIIDNo), SucessFlag = Success, RemCode = remCode };
         }
 
         [WebMethod]
@@ -631,9 +629,7 @@ namespace PELMETIA.Stubs
         [WebMethod]
         public FetchParameterResponse FetchParameter(FetchParameterRequest FetchParameterData)
         {
-            var r = FetchParameterData;
-            if (Empty(r?.DeviceID)) return new FetchParameterResponse { ApiResponse = Refused("DeviceID is required") };
-            return new FetchParameterResponse { ApiResponse = Ok("Parameters", "Device " + r.DeviceID) };
+            return new FetchParameterResponse { ApiResponse = ForDevice(FetchParameterData?.DeviceID, "Parameters") };
         }
 
         // The request carries no fields.
