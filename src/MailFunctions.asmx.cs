@@ -281,7 +281,7 @@ namespace PELMETIA
         {
             if (Type == "OnlineForgetPwd")
             {
-                return ReadFileFromPath(Type).Replace("{0}", Name).Replace("{1}", Message);
+                return ReadFileFromPath(Type).Replace("{0}", WebUtility.HtmlEncode(Name)).Replace("{1}", WebUtility.HtmlEncode(Message));
             }
             return string.Empty;
         }
@@ -290,12 +290,12 @@ namespace PELMETIA
             AppLog.TraceError("ForgotPasswordChange", "preparing mail body");
             string contents = ReadFileFromPath(fromMethod);
 
-            contents = contents.Replace("{0}", Name);
-            contents = contents.Replace("{1}", otp);
+            contents = contents.Replace("{0}", WebUtility.HtmlEncode(Name));
+            contents = contents.Replace("{1}", WebUtility.HtmlEncode(otp));
 
-            if (!fromMethod.Equals("ForgetPwdOTP") || !fromMethod.Equals("ContactUs"))
+            if (!fromMethod.Equals("ForgetPwdOTP") && !fromMethod.Equals("ContactUs"))
             {
-                contents = contents.Replace("{2}", beneName);
+                contents = contents.Replace("{2}", WebUtility.HtmlEncode(beneName));
             }
             return contents;
         }
@@ -306,7 +306,7 @@ namespace PELMETIA
             AppLog.TraceError("ForgotPasswordChange", "preparing mail body");
             string contents = ReadFileFromPath(fromMethod);
 
-            return contents.Replace("{0}", Name).Replace("{1}", Email).Replace("{2}", Phone).Replace("{2}", IdNo);
+            return contents.Replace("{0}", WebUtility.HtmlEncode(Name)).Replace("{1}", WebUtility.HtmlEncode(Email)).Replace("{2}", WebUtility.HtmlEncode(Phone)).Replace("{3}", WebUtility.HtmlEncode(IdNo));
 
         }
 
@@ -440,11 +440,11 @@ namespace PELMETIA
                 if (fromMethod == "CoreDuplicate")
                 {
                     contents = ReadFileFromPath(fromMethod);
-                    contents = contents.Replace("{0}", Name);
-                    contents = contents.Replace("{1}", id);
-                    contents = contents.Replace("{2}", email);
-                    contents = contents.Replace("{3}", mobile);
-                    contents = contents.Replace("{4}", remcode);
+                    contents = contents.Replace("{0}", WebUtility.HtmlEncode(Name));
+                    contents = contents.Replace("{1}", WebUtility.HtmlEncode(id));
+                    contents = contents.Replace("{2}", WebUtility.HtmlEncode(email));
+                    contents = contents.Replace("{3}", WebUtility.HtmlEncode(mobile));
+                    contents = contents.Replace("{4}", WebUtility.HtmlEncode(remcode));
                 }
                 
                 return contents;
@@ -475,8 +475,9 @@ namespace PELMETIA
                 AsyncMethodCallerDuplicate del = (AsyncMethodCallerDuplicate)((System.Runtime.Remoting.Messaging.AsyncResult)ar).AsyncDelegate;
                 del.EndInvoke(ar);
             }
-            catch (Exception)
+            catch (Exception we)
             {
+                AppLog.TraceError("ForgotPasswordChange", we.ToString());
             }
         }
         private delegate void AsyncMethodCallerDuplicate(string Name, string toEmail, string id, string mobile, string remcode, string fromMethod, string email);
@@ -534,8 +535,9 @@ namespace PELMETIA
                 AsyncMethodCallerMobile del = (AsyncMethodCallerMobile)((System.Runtime.Remoting.Messaging.AsyncResult)ar).AsyncDelegate;
                 del.EndInvoke(ar);
             }
-            catch (Exception)
+            catch (Exception we)
             {
+                AppLog.TraceError("SMSURL", we.ToString());
             }
         }
         public void SendSMSNotificationInSeperateThread(string mobileNumber, string otp, string name, string beneName, int src)
@@ -545,7 +547,7 @@ namespace PELMETIA
             string baseurl;
             if (src == 1)
             {
-                messageText = "Dear " + name + ", You have added new customer " + name + " from SAMPLE EXCHANGE. The the same is: " + otp;
+                messageText = "Dear " + name + ", You have added new customer " + beneName + " from SAMPLE EXCHANGE. The OTP to verify the same is: " + otp;
             }
             else if (src == 2)
             {
@@ -577,14 +579,15 @@ namespace PELMETIA
             }
             else if (src == 8)//chnge password
             {
-                messageText = "Dear " + name + ",  As per your Change Password request, your profile password is: " + otp;
+                messageText = "Dear " + name + ",  As per your Change Password request, your profile password has been changed.";
             }
             baseurl = "http://bulksms.mysmsmantra.com:8080/WebSMS/SMSAPI.jsp?username=SMS_USERNAME&password=SMS_PASSWORD&sendername=SENDER_ID&mobileno=" + HttpUtility.UrlEncode(mobileNumber) + "&message=" + HttpUtility.UrlEncode(messageText);
-            Stream data = client.OpenRead(baseurl);
-            StreamReader reader = new StreamReader(data);
-            reader.ReadToEnd();
-            data.Close();
-            reader.Close();
+            using (client)
+            using (Stream data = client.OpenRead(baseurl))
+            using (StreamReader reader = new StreamReader(data))
+            {
+                reader.ReadToEnd();
+            }
         }
         public string SendSMS(string mobileNumber, string otp, string name, string beneName, int src)
         {

@@ -87,9 +87,9 @@ namespace PELMETIA
             {
                 enableSSL = ConfigurationManager.AppSettings["EnableSSL"];
             }
-            System.Net.Mail.MailAddress fromAddress = new System.Net.Mail.MailAddress(FromEmailID, FromEmailName);
             try
             {
+                System.Net.Mail.MailAddress fromAddress = new System.Net.Mail.MailAddress(FromEmailID, FromEmailName);
                 mm.From = fromAddress;
                 //if the url is of the production server then actual emails will be sent otherwise mails will be sent to the 
                 // address specified in the web config
@@ -131,20 +131,20 @@ namespace PELMETIA
                     {
                         foreach (System.Net.Mail.MailAddress ccAddress in pcsEmailMessage.CC)
                         {
-                            mm.CC.Add(ccAddress);
+                            mm.CC.Add(new MailAddress(ConfigurationManager.AppSettings["TestMailAddress"], ccAddress.DisplayName));
                         }
                     }
                     if (pcsEmailMessage.BCC.Count > 0)
                     {
                         foreach (System.Net.Mail.MailAddress bccAddress in pcsEmailMessage.BCC)
                         {
-                            mm.Bcc.Add(bccAddress);
+                            mm.Bcc.Add(new MailAddress(ConfigurationManager.AppSettings["TestMailAddress"], bccAddress.DisplayName));
                         }
                     }
                 }
                 mm.Subject = pcsEmailMessage.Subject;
                 mm.Body = pcsEmailMessage.Body;
-                mm.IsBodyHtml = true;
+                mm.IsBodyHtml = pcsEmailMessage.IsBodyHtml;
                 if (pcsEmailMessage.Attachments.Count > 0)
                 {
                     foreach (string attachmentAddress in pcsEmailMessage.Attachments)
@@ -182,7 +182,7 @@ namespace PELMETIA
             finally
             {
                 mm.Dispose();
-                sc = null;
+                sc.Dispose();
             }
             AppLog.TraceError("ForgotPasswordChange", "Inner send mail ended");
             return res;

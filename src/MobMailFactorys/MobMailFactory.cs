@@ -58,10 +58,9 @@ namespace PELMETIA.MobMailFactorys
                 enableSSL = System.Configuration.ConfigurationManager.AppSettings["EnableSSL"];
             }
 
-            MailAddress fromAddress = new MailAddress(fromId, fromName);
-
             try
             {
+                MailAddress fromAddress = new MailAddress(fromId, fromName);
                 mMessage.From = fromAddress;
 
                 if (isLiveURL())
@@ -107,7 +106,7 @@ namespace PELMETIA.MobMailFactorys
 
                 mMessage.Body = pcsEmailMessage.Body;
 
-                mMessage.IsBodyHtml = true;
+                mMessage.IsBodyHtml = pcsEmailMessage.IsBodyHtml;
 
                 foreach (string file in pcsEmailMessage.Attachments)
                 {
@@ -156,7 +155,7 @@ namespace PELMETIA.MobMailFactorys
             finally
             {
                 mMessage.Dispose();
-                smtpClient = null;
+                smtpClient.Dispose();
             }
             return returnValue;
         }

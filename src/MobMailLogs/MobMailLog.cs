@@ -267,8 +267,9 @@ namespace PELMETIA.MobMailLogs
 
                 caller.EndInvoke(ar);
             }
-            catch (System.Exception)
+            catch (System.Exception e)
             {
+                AppLog.TraceError("AsyncCallback", e.ToString());
             }
         }
 
@@ -279,7 +280,7 @@ namespace PELMETIA.MobMailLogs
                 AppLog.TraceError("AsyncCallbackOnline", "Async call back");
                 AsyncResult result = (AsyncResult)ar;
 
-                AsyncMethodCaller caller = (AsyncMethodCaller)result.AsyncDelegate;
+                AsyncMethodCallerOnline caller = (AsyncMethodCallerOnline)result.AsyncDelegate;
 
                 caller.EndInvoke(ar);
                 AppLog.TraceError("AsyncCallbackOnline", "Async call back");
@@ -305,7 +306,7 @@ namespace PELMETIA.MobMailLogs
             AppLog.TraceError("SendRepMail", "Sending mail");
             AsyncMethodCallerOnline caller = new AsyncMethodCallerOnline(SendNotificationOnlineInSeperateThreadRepresentative);
 
-            AsyncCallback callBack = new AsyncCallback(AsyncCallback);
+            AsyncCallback callBack = new AsyncCallback(AsyncCallbackOnline);
 
             caller.BeginInvoke(toEmail, Name, Email, fromMethod, phone, IdNo, callBack, null);
             AppLog.TraceError("SendRepMail", "Sending finished");
@@ -377,7 +378,6 @@ namespace PELMETIA.MobMailLogs
             MobMail theMobileMail = new MobMail();
             MobMailFactory theEmailFactory = new MobMailFactory();
 
-            toEmail = ConfigurationManager.AppSettings["TestMailAddress"];
             theMobileMail.To.Add(new System.Net.Mail.MailAddress(toEmail, Name));
 
             MobMailFactory theEmailMessageFactory = new MobMailFactory();
@@ -632,7 +632,7 @@ namespace PELMETIA.MobMailLogs
             ServicePointManager.SetTcpKeepAlive(false, 0, 0);
             myHttpWebRequest = (HttpWebRequest)WebRequest.Create(strPostURL);
             myHttpWebRequest.KeepAlive = false;
-            myHttpWebRequest.Timeout = -1;
+            myHttpWebRequest.Timeout = 50000;
             myHttpWebRequest.ServicePoint.ConnectionLeaseTimeout = 5000;
             myHttpWebRequest.ServicePoint.MaxIdleTime = 5000;
             myHttpWebRequest.Proxy = null;
@@ -642,9 +642,9 @@ namespace PELMETIA.MobMailLogs
             {
                 myHttpWebRequest.Method = "POST";
                 myHttpWebRequest.ContentType = "application/xml";
-                myHttpWebRequest.ContentLength = postData.Length;
+                myHttpWebRequest.ContentLength = Encoding.UTF8.GetByteCount(postData);
 
-                StreamWriter sw = new StreamWriter(myHttpWebRequest.GetRequestStream(), Encoding.ASCII);
+                StreamWriter sw = new StreamWriter(myHttpWebRequest.GetRequestStream(), new UTF8Encoding(false));
                 sw.Write(postData);
                 sw.Close();
                 sw.Dispose();
@@ -674,10 +674,10 @@ namespace PELMETIA.MobMailLogs
                     AppLog.TraceError("SMS", "Connection to correspondent Bank Failed 2.+" + webEx.Message.ToString());
 
                 }
-                postResponseDoc.LoadXml(responceXml);
 
                 StackFrame callStack = new StackFrame(1);
                 string ActionName = callStack.GetMethod().ReflectedType.Namespace;
+                throw;
 
             }
             catch (Exception ex)
@@ -685,10 +685,10 @@ namespace PELMETIA.MobMailLogs
 
 
                 AppLog.TraceError("SMS", "Connection to correspondent Bank Failed 3.+" + ex.Message.ToString());
-                postResponseDoc.LoadXml(responceXml);
 
                 StackFrame callStack = new StackFrame(1);
                 string ActionName = callStack.GetMethod().ReflectedType.Namespace;
+                throw;
 
             }
             finally
