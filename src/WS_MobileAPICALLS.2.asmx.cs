@@ -114,6 +114,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "FetchBranchListByBank- Error" + ex.ToString());
+                objBranch.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
 
             GC.Collect();
@@ -144,6 +145,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "FetchBankListByCou- Error" + ex.ToString());
+                objCou.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
 
             GC.Collect();
@@ -231,6 +233,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "AddBeneficiary- Error" + ex.ToString());
+                objAddBeneficiaryResponse.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
 
             GC.Collect();
@@ -303,6 +306,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "UpdateBeneficiary- Error" + ex.ToString());
+                objUpdateBeneficiaryResponse.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
 
             GC.Collect();
@@ -359,6 +363,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "FetchBeneficiaryRate- Error" + ex.ToString());
+                objbeneRateResponse.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
 
             return objbeneRateResponse;
@@ -386,6 +391,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "exchangeDataResponse- Error" + ex.ToString());
+                objTxnReceipt.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
 
             GC.Collect();
@@ -525,6 +531,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "Remittance- Error" + ex.ToString());
+                objRemittanceResponse.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
 
             GC.Collect();
@@ -579,6 +586,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "DisplayTransactionStatus- Error" + ex.ToString());
+                objTxnStatusResponse.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
 
             return objTxnStatusResponse;

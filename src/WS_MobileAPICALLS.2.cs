@@ -96,9 +96,12 @@ namespace PELMETIA
                           bitMap.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
 
                           byte[] byteImage = ms.ToArray();
+                          ms.Position = 0;
                             
-                          System.Drawing.Image image= System.Drawing.Image.FromStream(ms);
-                          image.Save(AppDomain.CurrentDomain.BaseDirectory.ToString() + @"QRCODE/" + RefNo.ToString()+ ".jpg");
+                          using (System.Drawing.Image image= System.Drawing.Image.FromStream(ms))
+                          {
+                              image.Save(AppDomain.CurrentDomain.BaseDirectory.ToString() + @"QRCODE/" + RefNo.ToString()+ ".jpg");
+                          }
 
                           imgQRCode.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(byteImage);
                         }
@@ -115,6 +118,7 @@ namespace PELMETIA
                 } // End of Try
                 catch (Exception Ex)
                 {
+                    AppLog.TraceService("MObileAPIServiceErrorLog", "AddCustomerLoyaltyRedeem- Error" + Ex.ToString());
                 } // End of Catch
             } // End of If
 

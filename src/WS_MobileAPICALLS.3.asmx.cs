@@ -39,6 +39,7 @@ namespace PELMETIA
 
            
           
+            FileStream fs = null;
             try
             {
                 DataSet ds = new DataSet();
@@ -62,7 +63,7 @@ namespace PELMETIA
                         {
                             File.Delete(delPath);
                         }
-                             FileStream fs = new FileStream(ConfigurationManager.AppSettings["ReceiptDownloadLocal"].ToString() + pdfname, FileMode.Create, FileAccess.Write);
+                             fs = new FileStream(ConfigurationManager.AppSettings["ReceiptDownloadLocal"].ToString() + pdfname, FileMode.Create, FileAccess.Write);
                         PdfWriter writer = PdfWriter.GetInstance(document, fs);
 
                         
@@ -734,7 +735,11 @@ namespace PELMETIA
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "AddTransReceipt- Error" +
                      ex.ToString());
-                
+                _AddTransReceiptResponse.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
+            }
+            finally
+            {
+                if (fs != null) fs.Close();
             }
 
             _AddTransReceiptResponse.DtValues = null;

@@ -27,8 +27,8 @@ namespace PELMETIA
             try
             {
                 String RemFullname = DocUploadData.CustomerFirstName + " " + DocUploadData.CustomerMiddleName + " " + DocUploadData.CustomerLastName;
-                String CurrentDate = DateTime.Now.ToString("ddMMyyyyhhssmm");
-                String Unquieno = DocUploadData.PreRegID + DateTime.Now.ToString("hhssmm").Trim();
+                String CurrentDate = DateTime.Now.ToString("ddMMyyyyHHmmss");
+                String Unquieno = DocUploadData.PreRegID + DateTime.Now.ToString("HHmmss").Trim();
                 string pbcReq = "<?xml version='1.0' encoding='UTF-8'?>\r\n" +
                                 "                                    <ServiceRequest>\r\n" +
                                 "                                <PBCDetail>\r\n" +
@@ -48,7 +48,7 @@ namespace PELMETIA
                                 "\t                      </PBCDetail>\r\n" +
                                 "                          <RemDetail>\r\n" +
                                 "                                      <RemAgentNo/>\r\n" +
-                                "                                      <RemFullName>" + RemFullname + "</RemFullName>\r\n" +
+                                "                                      <RemFullName>" + System.Security.SecurityElement.Escape(RemFullname) + "</RemFullName>\r\n" +
                                 "\t\t                              <RemGender/>\r\n" +
                                 "\t\t                              <RemAddress1/>\r\n" +
                                 "\t\t                              <RemAddress2/>\r\n" +
@@ -57,14 +57,14 @@ namespace PELMETIA
                                 "\t\t                              <RemDistrict/>\r\n" +
                                 "\t\t                              <RemZIPCODE/>\r\n" +
                                 "\t\t                              <RemISO3Country>GBR</RemISO3Country>\r\n" +
-                                "                                      <RemMob>" + DocUploadData.CustomerMobileNo + "</RemMob>\r\n" +
-                                "\t\t                              <RemIDCode>" + DocUploadData.IDMCode + "</RemIDCode>\r\n" +
-                                "                                      <RemIDNumber>" + DocUploadData.CustomerIDNo + "</RemIDNumber>\r\n" +
+                                "                                      <RemMob>" + System.Security.SecurityElement.Escape(DocUploadData.CustomerMobileNo) + "</RemMob>\r\n" +
+                                "\t\t                              <RemIDCode>" + System.Security.SecurityElement.Escape(DocUploadData.IDMCode) + "</RemIDCode>\r\n" +
+                                "                                      <RemIDNumber>" + System.Security.SecurityElement.Escape(DocUploadData.CustomerIDNo) + "</RemIDNumber>\r\n" +
                                 "\t\t                              <RemDOB/>\r\n" +
                                 "\t\t                              <RemEmail/>\r\n" +
-                                "                                      <RemIdImageFront>" + DocUploadData.Base64FrontImage + "</RemIdImageFront>\r\n" +
-                                "                                      <RemIdImageBack>" + DocUploadData.Base64BackImage + "</RemIdImageBack>\r\n" +
-                                "\t\t                              <Selfie>" + DocUploadData.Base64Selfie + "</Selfie>\r\n" +
+                                "                                      <RemIdImageFront>" + System.Security.SecurityElement.Escape(DocUploadData.Base64FrontImage) + "</RemIdImageFront>\r\n" +
+                                "                                      <RemIdImageBack>" + System.Security.SecurityElement.Escape(DocUploadData.Base64BackImage) + "</RemIdImageBack>\r\n" +
+                                "\t\t                              <Selfie>" + System.Security.SecurityElement.Escape(DocUploadData.Base64Selfie) + "</Selfie>\r\n" +
                                 "                         </RemDetail>\r\n" +
                                 "                              <AdditionalData>\r\n" +
                                 "\t\t                          <ManualReviewRequired>N</ManualReviewRequired>\r\n" +
@@ -148,9 +148,9 @@ namespace PELMETIA
                 }
 
 
-                string extension = string.Empty;
                 foreach (MobileAPI.DocUploads doc in objDocuploadrequest.CustDoc)
                 {
+                    string extension = string.Empty;
                     var parts = doc.CustDocName.Trim().Split('.');
                     if (parts.Count() > 1)
                     {
@@ -171,19 +171,24 @@ namespace PELMETIA
             }
         }
 
+        private static readonly object CounterLock = new object();
+
         private int GetNextFileCounter()
         {
             String  FileName = Context.Server.MapPath("~/Counter/Counter.txt");
             // Create the directory if it doesn't exist
             Directory.CreateDirectory(Path.GetDirectoryName(FileName));
-             int counter = 100;
-            if (File.Exists(FileName))
+            lock (CounterLock)
             {
-                int.TryParse(File.ReadAllText(FileName), out counter);
+                int counter = 100;
+                if (File.Exists(FileName))
+                {
+                    int.TryParse(File.ReadAllText(FileName), out counter);
+                }
+                counter++;
+                File.WriteAllText(FileName, counter.ToString());
+                return counter;
             }
-            counter++;
-            File.WriteAllText(FileName, counter.ToString());
-            return counter;
         }
 
         [WebMethod]
@@ -200,6 +205,7 @@ namespace PELMETIA
             }
             catch (Exception ex)
             {
+                AppLog.TraceService("MObileAPIServiceErrorLog", "GetEzeRemitBankData- Error" + ex.ToString());
                 return null;
             }
           
@@ -215,7 +221,8 @@ namespace PELMETIA
             }
             catch(Exception ex)
             {
-
+                AppLog.TraceService("MObileAPIServiceErrorLog", "WS_UpdateEzrTransferModes- Error" + ex.ToString());
+                throw;
             }
         }
 
@@ -233,6 +240,7 @@ namespace PELMETIA
             }
             catch (Exception ex)
             {
+                AppLog.TraceService("MObileAPIServiceErrorLog", "GetEzeRemitBankTransferModeData- Error" + ex.ToString());
                 return null;
             }
 
@@ -248,7 +256,8 @@ namespace PELMETIA
             }
             catch (Exception ex)
             {
-
+                AppLog.TraceService("MObileAPIServiceErrorLog", "WS_UpdateEzrBranches- Error" + ex.ToString());
+                throw;
             }
         }
         #endregion
@@ -450,12 +459,12 @@ namespace PELMETIA
                     "<SettlementCurName></SettlementCurName>\r\n" +
                     "<PickUpLocationCode></PickUpLocationCode>\r\n" +
                     "<PickUpLocationName></PickUpLocationName>\r\n" +
-                    "<LCAmount>" + localAmount.Replace(",", "") + "</LCAmount>\r\n" +
-                    "<FCAmount>" + foreignAmount.Replace(",", "") + "</FCAmount>\r\n" +
+                    "<LCAmount>" + System.Security.SecurityElement.Escape(localAmount.Replace(",", "")) + "</LCAmount>\r\n" +
+                    "<FCAmount>" + System.Security.SecurityElement.Escape(foreignAmount.Replace(",", "")) + "</FCAmount>\r\n" +
                     "<NetLCAmount>" + netLocalAmount.Replace(",", "") + "</NetLCAmount>\r\n" +
                     "<AmountType>" + CorrspondentAmt + "</AmountType>\r\n" +
                     "<RateOtherDetail>" + payerId.Trim() + "</RateOtherDetail>\r\n" +
-                    "<ProductCode>" + objAPIRaterequest.product + "</ProductCode> \r\n" +
+                    "<ProductCode>" + System.Security.SecurityElement.Escape(objAPIRaterequest.product) + "</ProductCode> \r\n" +
                     "</RateDetail>\r\n" +
                     "<BenfDetail>\r\n" +
                     "<BenfBankCode>" + bankCode + "</BenfBankCode>\r\n" +
@@ -473,11 +482,11 @@ namespace PELMETIA
 
                         DataSet ds = new DataSet();
                         ds.ReadXml(xmlSR);
-                        if (ds != null && ds.Tables[0].Rows.Count > 0)
+                        if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                         {
                             if (ds.Tables[0].Rows[0]["Result_Flag"].ToString() == "1")
                             {
-                                if (ds.Tables["ResultDetail"].Columns.Contains("ExchangeRate") && ds.Tables["ResultDetail"].Rows[0]["ExchangeRate"].ToString() != string.Empty)
+                                if (ds.Tables["ResultDetail"] != null && ds.Tables["ResultDetail"].Columns.Contains("ExchangeRate") && ds.Tables["ResultDetail"].Rows[0]["ExchangeRate"].ToString() != string.Empty)
                                 {
                                     double costRate = 0;
                                     double Localcharge = 0, LCAmt = 0, TotalLCAmount = 0, TorFCAmt = 0, BackendCharges = 0;
@@ -559,7 +568,8 @@ namespace PELMETIA
                     }
                     else
                     {
-                        AppLog.TraceService("GetAPIRate", "Error  : CustomerID" + objAPIRaterequest.remCode.ToString() + "APIRate- Input Missing for rem : " + objAPIRaterequest.remCode.ToString() + "  Input out :" + rateInput.ToString());
+                        AppLog.TraceService("GetAPIRate", "Error  : CustomerID" + objAPIRaterequest.remCode.ToString() + "APIRate- Input Missing for rem : " + objAPIRaterequest.remCode.ToString() + "  Input out :" + JsonConvert.SerializeObject(rateInput));
+                        apiResponse.ApiResponse = GetApiResponse(2, "FAILURE", "Sorry, we’re unable to retrieve the rate right now. Please try again later.");
                     }
                 }
             }

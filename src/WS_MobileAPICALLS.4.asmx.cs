@@ -177,11 +177,17 @@ namespace PELMETIA
                             AppLog.TraceService("SmsLog", strSMStoOTPUSER);
                         }
                     }
-                    catch (Exception) { }
+                    catch (Exception ex)
+                    {
+                        AppLog.TraceService("MObileAPIServiceErrorLog", "PreRegistration- Error" + ex.ToString());
+                        response.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
+                    }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                AppLog.TraceService("MObileAPIServiceErrorLog", "PreRegistration- Error" + ex.ToString());
+                response.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
             GC.Collect();
             return response;
@@ -250,7 +256,7 @@ namespace PELMETIA
                                 response.NationalityValue = strNationality;
                                 DateTime dobDate = DateTime.ParseExact(strDateOfBirth, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                                 DateTime now = DateTime.Now;
-                                if (((now - dobDate).Days / 365) < 18)
+                                if (dobDate.AddYears(18) > now)
                                 {
                                     response.ApiResponse = GetApiResponse(2, "FAILURE", "Registration process failed. Age requirement not met. You must be 18 years or older to register. Thank you for your understanding.");
                                 }
@@ -276,7 +282,11 @@ namespace PELMETIA
                 }
                 GC.Collect();
             }
-            catch (Exception e) { AppLog.TraceService("MObileAPIServiceErrorLog", "PreRegVerifyOTP- Error" + e.ToString()); }
+            catch (Exception e)
+            {
+                AppLog.TraceService("MObileAPIServiceErrorLog", "PreRegVerifyOTP- Error" + e.ToString());
+                response.ApiResponse = GetApiResponse(3, "FAILURE", "Unable to process this record now");
+            }
             return response;
         }
 
@@ -354,8 +364,8 @@ namespace PELMETIA
             {
                 webReq.Method = "POST";
                 webReq.ContentType = "application/xml";
-                webReq.ContentLength = postData.Length;
-                StreamWriter sout = new StreamWriter(webReq.GetRequestStream(), System.Text.Encoding.ASCII);
+                webReq.ContentLength = Encoding.UTF8.GetByteCount(postData);
+                StreamWriter sout = new StreamWriter(webReq.GetRequestStream(), new UTF8Encoding(false));
                 sout.Write(postData);
                 sout.Close();
                 sout.Dispose();
@@ -515,7 +525,7 @@ namespace PELMETIA
 
                 if (_ResulteFlag == "1")
                 {
-                    if (strCivilidexpirydate.ToUpper().Trim().Contains(DocUploadData.IDNo.ToUpper().Trim()))
+                    if (DocUploadData.IDNo.Trim() != string.Empty && strCivilidexpirydate.ToUpper().Trim().Contains(DocUploadData.IDNo.ToUpper().Trim()))
                     {
                         AppClasses.AppLog.TraceError("IDmissionResponse", "CustomerID" + DocUploadData.customerPreRegID + "Success:" + _result);
 
@@ -576,6 +586,7 @@ namespace PELMETIA
             catch (Exception e)
             {
                 AppClasses.AppLog.TraceService("MObileAPIServiceErrorLog", "CustomerID" + DocUploadData.customerPreRegID + " DocUpload- Error" + e.ToString());
+                response.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
 
             return response;

@@ -69,7 +69,7 @@ namespace PELMETIA
                 GETREJECTAPIREKYC(objUpdateRejectKyc, out ErrorDiscription, out IsOCR, out ResultFlag);
                 if (IsOCR == "1")
                 {
-                    if (ResultFlag.ToUpper().Trim().Contains(objUpdateRejectKyc.CustomerIDNo.ToUpper().Trim()))
+                    if (objUpdateRejectKyc.CustomerIDNo.Trim() != string.Empty && ResultFlag.ToUpper().Trim().Contains(objUpdateRejectKyc.CustomerIDNo.ToUpper().Trim()))
                     {
                         _objUpRekyc = objUpRekyc.UpdateRejectKycOperation(objUpdateRejectKyc);
                         string FrontImageName = string.Empty;
@@ -122,6 +122,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "UpdateRejectKycOperation -CustomerID rej-kyc" + objUpdateRejectKyc.PreRegID + " DocUpload- Error" + ex.ToString());
+                _objUpRekyc.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
             return _objUpRekyc;
         }
@@ -147,6 +148,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "FetchParameter- Error" + ex.ToString());
+                _objParamResponse.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
 
             }
             return _objParamResponse;
@@ -168,7 +170,8 @@ namespace PELMETIA
             }
             catch (Exception ex)
             {
-                return null;
+                AppLog.TraceService("MObileAPIServiceErrorLog", "FetchFCMCheck- Error" + ex.ToString());
+                return new FetchFCMCheckResponse { ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!") };
             }
         }
         #endregion
@@ -220,7 +223,7 @@ namespace PELMETIA
         {
             string Front;
             Front = FrontImageName; 
-            string name = RemCode;
+            string name = Path.GetFileName(RemCode);
             string path = ConfigurationManager.AppSettings["KycImgFront"].ToString() + name.ToString();
             byte[] bytes = Convert.FromBase64String(Front);
             using (FileStream stream = new FileStream(path, FileMode.Create))
@@ -235,7 +238,7 @@ namespace PELMETIA
             string Back;
             Back = BackImageName;
 
-            string name = RemCode;
+            string name = Path.GetFileName(RemCode);
             string path = ConfigurationManager.AppSettings["KycImgBack"].ToString() + name.ToString();
             byte[] bytes = Convert.FromBase64String(Back);
             using (FileStream stream = new FileStream(path, FileMode.Create))
@@ -249,7 +252,7 @@ namespace PELMETIA
             string Self;
             Self = Selfee;
 
-            string name = RemCode;
+            string name = Path.GetFileName(RemCode);
             string path = ConfigurationManager.AppSettings["KycImgSelfie"].ToString() + name.ToString();
             byte[] bytes = Convert.FromBase64String(Self);
             using (FileStream stream = new FileStream(path, FileMode.Create))
@@ -293,8 +296,8 @@ namespace PELMETIA
                 string strResponsePayload = string.Empty;
                 string Data = string.Empty;
                 AppLog.TraceError("IDmissionResponse", "CustomerID -" +DocUploadData.customerPreRegID + " - step 1");
-                string DateTiming = DateTime.Now.ToString("ddMMyyyyhhssmm");
-                string strserviceCallNo = DocUploadData.customerPreRegID + DateTime.Now.ToString("hhssmm").Trim();
+                string DateTiming = DateTime.Now.ToString("ddMMyyyyHHmmss");
+                string strserviceCallNo = DocUploadData.customerPreRegID + DateTime.Now.ToString("HHmmss").Trim();
                 string strXML = @"<?xml version='1.0' encoding='UTF-8'?>
                                     <ServiceRequest>
                                 <PBCDetail>
@@ -314,7 +317,7 @@ namespace PELMETIA
 	                      </PBCDetail>
                           <RemDetail>
                                       <RemAgentNo/>
-                                      <RemFullName>" + DocUploadData.Name+ @"</RemFullName>
+                                      <RemFullName>" + System.Security.SecurityElement.Escape(DocUploadData.Name)+ @"</RemFullName>
 		                              <RemGender/>
 		                              <RemAddress1/>
 		                              <RemAddress2/>
@@ -323,14 +326,14 @@ namespace PELMETIA
 		                              <RemDistrict/>
 		                              <RemZIPCODE/>
 		                              <RemISO3Country>GBR</RemISO3Country>
-                                      <RemMob>" + DocUploadData.MobileNo + @"</RemMob>
-		                              <RemIDCode>" + DocUploadData.IDMCode + @"</RemIDCode>
-                                      <RemIDNumber>" + DocUploadData.IDNo + @"</RemIDNumber>
+                                      <RemMob>" + System.Security.SecurityElement.Escape(DocUploadData.MobileNo) + @"</RemMob>
+		                              <RemIDCode>" + System.Security.SecurityElement.Escape(DocUploadData.IDMCode) + @"</RemIDCode>
+                                      <RemIDNumber>" + System.Security.SecurityElement.Escape(DocUploadData.IDNo) + @"</RemIDNumber>
 		                              <RemDOB/>
 		                              <RemEmail/>
-                                      <RemIdImageFront>" + DocUploadData.idFrontBase64 + @"</RemIdImageFront>
-                                      <RemIdImageBack>" + DocUploadData.idBackBase64 + @"</RemIdImageBack>
-		                              <Selfie>"+ DocUploadData.idSelfieBase64 + @"</Selfie>
+                                      <RemIdImageFront>" + System.Security.SecurityElement.Escape(DocUploadData.idFrontBase64) + @"</RemIdImageFront>
+                                      <RemIdImageBack>" + System.Security.SecurityElement.Escape(DocUploadData.idBackBase64) + @"</RemIdImageBack>
+		                              <Selfie>"+ System.Security.SecurityElement.Escape(DocUploadData.idSelfieBase64) + @"</Selfie>
                          </RemDetail>
                               <AdditionalData>
 		                          <ManualReviewRequired>N</ManualReviewRequired>
@@ -443,8 +446,8 @@ namespace PELMETIA
                 string Selfee = DocUploadData.base64Selfee.ToString().Trim();
                 string strDocumentImagePath = string.Empty;
                 
-                string DateTiming = DateTime.Now.ToString("ddMMyyyyhhssmm");
-                string strserviceCallNo = DocUploadData.IDNo + DateTime.Now.ToString("hhssmm").Trim();
+                string DateTiming = DateTime.Now.ToString("ddMMyyyyHHmmss");
+                string strserviceCallNo = DocUploadData.IDNo + DateTime.Now.ToString("HHmmss").Trim();
                 string strXML = @"<?xml version='1.0' encoding='UTF-8'?>
                                     <ServiceRequest>
                                 <PBCDetail>
@@ -464,7 +467,7 @@ namespace PELMETIA
 	                      </PBCDetail>
                           <RemDetail>
                                       <RemAgentNo/>
-                                      <RemFullName>"+ DocUploadData.Name+ @"</RemFullName>
+                                      <RemFullName>"+ System.Security.SecurityElement.Escape(DocUploadData.Name)+ @"</RemFullName>
 		                              <RemGender/>
 		                              <RemAddress1/>
 		                              <RemAddress2/>
@@ -473,14 +476,14 @@ namespace PELMETIA
 		                              <RemDistrict/>
 		                              <RemZIPCODE/>
 		                              <RemISO3Country>GBR</RemISO3Country>
-                                      <RemMob>" + DocUploadData.MobNo + @"</RemMob>
-		                              <RemIDCode>" + DocUploadData.IDMCode + @"</RemIDCode>
-                                      <RemIDNumber>" + DocUploadData.IDNo + @"</RemIDNumber>
+                                      <RemMob>" + System.Security.SecurityElement.Escape(DocUploadData.MobNo) + @"</RemMob>
+		                              <RemIDCode>" + System.Security.SecurityElement.Escape(DocUploadData.IDMCode) + @"</RemIDCode>
+                                      <RemIDNumber>" + System.Security.SecurityElement.Escape(DocUploadData.IDNo) + @"</RemIDNumber>
 		                              <RemDOB/>
 		                              <RemEmail/>
-                                      <RemIdImageFront>" + DocUploadData.base64FrontImage + @"</RemIdImageFront>
-                                      <RemIdImageBack>" + DocUploadData.base64BackImage + @"</RemIdImageBack>
-		                              <Selfie>" + DocUploadData.base64Selfee + @"</Selfie>
+                                      <RemIdImageFront>" + System.Security.SecurityElement.Escape(DocUploadData.base64FrontImage) + @"</RemIdImageFront>
+                                      <RemIdImageBack>" + System.Security.SecurityElement.Escape(DocUploadData.base64BackImage) + @"</RemIdImageBack>
+		                              <Selfie>" + System.Security.SecurityElement.Escape(DocUploadData.base64Selfee) + @"</Selfie>
                          </RemDetail>
                               <AdditionalData>
 		                          <ManualReviewRequired>N</ManualReviewRequired>

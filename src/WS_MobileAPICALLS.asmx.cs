@@ -55,6 +55,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "FetchContactus- Error" + ex.ToString());
+                _FetchContactusResponse.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
 
             return _FetchContactusResponse;
@@ -178,6 +179,7 @@ namespace PELMETIA
             catch (Exception ex)
             {
                 AppLog.TraceService("MObileAPIServiceErrorLog", "Rekyc- Error" + ex.ToString());
+                _RekycResponse.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
             }
             return _RekycResponse;
         }

@@ -47,7 +47,7 @@ namespace PELMETIA
             {
                 if (System.Configuration.ConfigurationManager.AppSettings["IsDeveloperLogRequired"] == "Y")
                 {
-                    AppLog.TraceService("MobileRequestLog", "DeviceID :" + signatureData.deviceUID + "   Service : AuthenticateUserWithPIN Request :" + JsonConvert.SerializeObject(signatureData));
+                    AppLog.TraceService("MobileRequestLog", "DeviceID :" + signatureData.deviceUID + "   Service : AuthenticateUserWithPIN Request");
                 }
                 WS_MobileAPI Objws = new WS_MobileAPI();
                 AuthenticateUserResponse objReq = new AuthenticateUserResponse();
@@ -97,8 +97,10 @@ namespace PELMETIA
                                 objMail.SendMail(Emai.Trim(), fullName.Trim(), otpNumber, "ActiveAccount", string.Empty);
                             }
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            AppLog.TraceService("MObileAPIServiceErrorLog", "ActivateUserAccount- Error" + ex.ToString());
+                            objRes.ApiResponse = GetApiResponse(2, "FAILURE", "Oops, a glitch occurred!");
                         }
                     }
                 }
@@ -238,7 +240,7 @@ namespace PELMETIA
             MobMailLog objMail = new MobMailLog();
             var objCustomer = objRes.CustomerMail;
 
-            if (objCustomer[0].OTP != null)
+            if (objCustomer != null && objCustomer.Count() > 0 && objCustomer[0].OTP != null)
             {
                 string otpNumber = Convert.ToString(objCustomer[0].OTP.ToString());
                 string fullName = Convert.ToString(objCustomer[0].FULLNAME.ToString());
@@ -264,7 +266,7 @@ namespace PELMETIA
             {
                 if (System.Configuration.ConfigurationManager.AppSettings["IsDeveloperLogRequired"] == "Y")
                 {
-                    AppLog.TraceService("MobileRequestLog", "DeviceID :" + updatePIN.DeviceID + "   Service : UpdatePIN Request :" + JsonConvert.SerializeObject(updatePIN));
+                    AppLog.TraceService("MobileRequestLog", "DeviceID :" + updatePIN.DeviceID + "   Service : UpdatePIN Request");
                 }
                 objRes = Objws.UpdatePIN(updatePIN);
                 GC.Collect();

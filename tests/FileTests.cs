@@ -30,6 +30,8 @@ namespace PELMETIA.Tests
 
             int first = Counter("passport.pdf");
             Assert.True(Counter("visa.png") > first);
+            int[] together = Enumerable.Range(0, 10).AsParallel().WithDegreeOfParallelism(10).Select(i => Counter("page" + i + ".jpg")).ToArray();
+            Assert.Equal(10, together.Distinct().Count());
         }
     }
 }

@@ -23,6 +23,7 @@ namespace PELMETIA.Tests
             var mismatch = Call("DocUpload", new { DocUploadData = JobTests.Document("120001", "28563412345", "29935600002") });
             Assert.Equal(4, Status(mismatch));
             Assert.False(File.Exists(Path.Combine(Root, "src", "KYC", "Front", "120001800Front.jpeg")));
+            Assert.Equal(4, Status(Call("DocUpload", new { DocUploadData = JobTests.Document("120003", "", "") })));
 
             var missing = Call("DocUpload", new { DocUploadData = new { customerPreRegID = "120002", IDNo = "28563412345", Name = "Ali", idFrontBase64 = JobTests.Image("front") } });
             Assert.Equal(2, Status(missing));
@@ -32,10 +33,16 @@ namespace PELMETIA.Tests
         [Fact]
         public void UpdateRejectKycSavesTheImagesOnlyWhenTheIdNumberMatches()
         {
-            object Request(string writtenId, string front) => new { objUpdateRejectKyc = new { PreRegID = "1313", CustomerIDNo = "28563412345", CustomerFirstName = "Ali", Base64FrontImage = JobTests.Image("ID " + writtenId), Base64BackImage = JobTests.Image("back"), Base64Selfie = JobTests.Image("selfie"), FrontImage = front, BackImage = front + "b", CustImageUp = front + "s" } };
+            object Request(string writtenId, string front, string idNo = "28563412345") => new { objUpdateRejectKyc = new { PreRegID = "1313", CustomerIDNo = idNo, CustomerFirstName = "Ali & Sons", Base64FrontImage = JobTests.Image("ID " + writtenId), Base64BackImage = JobTests.Image("back"), Base64Selfie = JobTests.Image("selfie"), FrontImage = front, BackImage = front + "b", CustImageUp = front + "s" } };
 
             Assert.Equal(1, Status(Call("UpdateRejectKycOperation", Request("28563412345", "J13reject.jpeg"))));
             Assert.Equal("ID 28563412345", File.ReadAllText(Path.Combine(Root, "src", "KYC", "Front", "J13reject.jpeg")));
+
+            // the name the phone sends may carry its own folders: the image still lands in the KYC folder
+            Assert.Equal(1, Status(Call("UpdateRejectKycOperation", Request("28563412345", "/storage/emulated/0/DCIM/J13path.jpeg"))));
+            Assert.True(File.Exists(Path.Combine(Root, "src", "KYC", "Front", "J13path.jpeg")));
+            Assert.Equal(2, Status(Call("UpdateRejectKycOperation", Request("28563412345", null))));
+            Assert.Equal(4, Status(Call("UpdateRejectKycOperation", Request("", "J13empty.jpeg", ""))));
 
             Assert.Equal(4, Status(Call("UpdateRejectKycOperation", Request("29935600002", "J13other.jpeg"))));
             Assert.False(File.Exists(Path.Combine(Root, "src", "KYC", "Front", "J13other.jpeg")));

@@ -69,7 +69,9 @@ namespace PELMETIA.Tests
             long mail = Length(MailLog);
             var answer = Call("AddMerchantRedeemApprove", new { MerchantRedeemApprove = new { deviceId = "J07", custid = 7007, refno = 70071, merchantid = 17 } });
             Assert.Equal("70071", (string)answer["MerAppLtMail"][0]["refno"]);
-            Assert.Contains("reference number 70071 has been approved", Received(MailLog, mail, "reference number 70071"));
+            string received = Received(MailLog, mail, "reference number 70071");
+            Assert.Contains("reference number 70071 has been approved", received);
+            Assert.Contains("To: \"Merchant 17\" <merchant17@pelmetia.local>", received);
         }
 
         [Fact]
@@ -78,6 +80,10 @@ namespace PELMETIA.Tests
             Assert.Contains("J08", (string)Call("AuthenticateUser", new { signatureData = new { deviceUID = "J08" } })["ApiResponse"]["Details"]);
             var customer = Call("AuthenticateAndFetchCustomerDetailsWithPIN", new { signatureDataWithPIN = new { deviceUID = "J08", mobileNo = "55108008", mPIN = "1234" } })["fetchCustomer"];
             Assert.Equal("55108008", (string)customer["REM_LMOBILE"]);
+
+            Assert.Equal(1, Status(Call("AuthenticateUserWithPIN", new { signatureData = new { deviceUID = "J08-pin", mobileNo = "55108008", mPIN = "7391" } })));
+            string logged = Received(Path.Combine(Root, "src", "logs", "MobileRequestLog.log"), 0, "DeviceID :J08-pin ");
+            Assert.DoesNotContain("7391", logged.Split('\n').Last(line => line.Contains("DeviceID :J08-pin ")));
         }
 
         [Fact]
@@ -116,7 +122,7 @@ namespace PELMETIA.Tests
         public void J12_DocumentUploadSavesTheThreeImages()
         {
             string preRegId = "12" + DateTime.Now.Ticks % 1000000;
-            var answer = Call("DocUpload", new { DocUploadData = Document(preRegId, "28563412345", "28563412345") });
+            var answer = Call("DocUpload", new { DocUploadData = Document(preRegId, "28563412345", "28563412345", "Ali Hassan & Sons") });
             Assert.Equal(1, Status(answer));
             Assert.Equal("Ali", (string)answer["Firstname"]);
             foreach (var side in new[] { "Front", "Back", "Selfie" })
@@ -127,7 +133,7 @@ namespace PELMETIA.Tests
         [Fact]
         public void J13_ReKycAndDocumentCounter()
         {
-            var answer = Call("Rekyc", new { RekycRequest = new { IDNo = "28563412345", MobNo = "55113013", Name = "Ali Hassan", base64FrontImage = Image("front"), base64BackImage = Image("back"), base64Selfee = Image("selfie"), DocFrontImageName = "J13front.jpeg", DocBackImageName = "J13back.jpeg", selfieImageName = "J13selfie.jpeg" } });
+            var answer = Call("Rekyc", new { RekycRequest = new { IDNo = "28563412345", MobNo = "55113013", Name = "Ali Hassan & Sons", base64FrontImage = Image("front"), base64BackImage = Image("back"), base64Selfee = Image("selfie"), DocFrontImageName = "J13front.jpeg", DocBackImageName = "J13back.jpeg", selfieImageName = "J13selfie.jpeg" } });
             Assert.Contains("28563412345", (string)answer["ApiResponse"]["Details"]);
             Assert.Equal("back", File.ReadAllText(Path.Combine(Root, "src", "KYC", "Back", "J13back.jpeg")));
         }
@@ -228,9 +234,9 @@ namespace PELMETIA.Tests
             Assert.Equal(JTokenType.Null, Call("WS_UpdateEzrBranches", new { country = "PAK", currency = "PKR", BankCode = 1001, BankAssignCode = "EZR1001", TransferMode = "BANK", DtBranches = "[]" }).Type);
         }
 
-        internal static object Document(string preRegId, string idNo, string writtenId)
+        internal static object Document(string preRegId, string idNo, string writtenId, string name = "Ali Hassan")
         {
-            return new { customerPreRegID = preRegId, IDNo = idNo, MobileNo = "55112012", Name = "Ali Hassan", idFrontBase64 = Image("ID " + writtenId + " Front"), idBackBase64 = Image("ID " + writtenId + " Back"), idSelfieBase64 = Image("ID " + writtenId + " Selfie") };
+            return new { customerPreRegID = preRegId, IDNo = idNo, MobileNo = "55112012", Name = name, idFrontBase64 = Image("ID " + writtenId + " Front"), idBackBase64 = Image("ID " + writtenId + " Back"), idSelfieBase64 = Image("ID " + writtenId + " Selfie") };
         }
 
         internal static string Image(string text)
