@@ -50,10 +50,10 @@ namespace PELMETIA
                     AppLog.TraceService("MobileRequestLog", "DeviceID :" + signatureData.deviceUID + "   Service : AuthenticateUserWithPIN Request");
                 }
                 WS_MobileAPI Objws = new WS_MobileAPI();
-                AuthenticateUserResponse objReq = new AuthenticateUserResponse();
-                objReq = Objws.AuthenticateUserWithPIN(signatureData);
+                AuthenticateUserResponse objRes = new AuthenticateUserResponse();
+                objRes = Objws.AuthenticateUserWithPIN(signatureData);
                 GC.Collect();
-                return objReq;
+                return objRes;
             }
             catch (Exception)
             {
@@ -242,8 +242,8 @@ namespace PELMETIA
 
             if (objCustomer != null && objCustomer.Count() > 0 && objCustomer[0].OTP != null)
             {
-                string otpNumber = Convert.ToString(objCustomer[0].OTP.ToString());
-                string fullName = Convert.ToString(objCustomer[0].FULLNAME.ToString());
+                string otpNumber = objCustomer[0].OTP.ToString();
+                string fullName = objCustomer[0].FULLNAME.ToString();
 
                 if (otpNumber != string.Empty && !objRes.customerId.Contains("WrongInput"))
                 {
@@ -316,8 +316,8 @@ namespace PELMETIA
 
             if (objCustomer != null && objCustomer.Count() > 0 && objCustomer[0].OTP != null)
             {
-                string otpNumber = Convert.ToString(objCustomer[0].OTP.ToString());
-                string fullName = Convert.ToString(objCustomer[0].FULLNAME.ToString());
+                string otpNumber = objCustomer[0].OTP.ToString();
+                string fullName = objCustomer[0].FULLNAME.ToString();
 
                 if (otpNumber != string.Empty)
                 {
@@ -439,10 +439,10 @@ namespace PELMETIA
 
                 if (objCustomer != null &&  objCustomer.Count() > 0 && objCustomer[0].OTP != null)
                 {
-                    string otpNumber = Convert.ToString(objCustomer[0].OTP.ToString());
-                    string fullName = Convert.ToString(objCustomer[0].REM_FULLNAME.ToString());
-                    string mobile = Convert.ToString(objCustomer[0].Mobile.ToString());
-                    string benName = Convert.ToString(objCustomer[0].BeneName.ToString());
+                    string otpNumber = objCustomer[0].OTP.ToString();
+                    string fullName = objCustomer[0].REM_FULLNAME.ToString();
+                    string mobile = objCustomer[0].Mobile.ToString();
+                    string benName = objCustomer[0].BeneName.ToString();
 
                     if (otpNumber != string.Empty)
                     {
@@ -477,8 +477,8 @@ namespace PELMETIA
 
                 if (objCustomer != null && objCustomer.Count() > 0 && objCustomer[0].OTP != null)
                 {
-                    string otpNumber = Convert.ToString(objCustomer[0].OTP.ToString());
-                    string fullName = Convert.ToString(objCustomer[0].FULLNAME.ToString());
+                    string otpNumber = objCustomer[0].OTP.ToString();
+                    string fullName = objCustomer[0].FULLNAME.ToString();
                     if (otpNumber != string.Empty)
                     {
                         objMail.SendSMS(resendOTP.Phone, otpNumber, fullName, string.Empty, 2);
@@ -512,9 +512,9 @@ namespace PELMETIA
 
                 if (objCustomer != null && objCustomer.Count() > 0 && objCustomer[0].OTP != null)
                 {
-                    string otpNumber = Convert.ToString(objCustomer[0].OTP.ToString());
-                    string fullName = Convert.ToString(objCustomer[0].FULLNAME.ToString());
-                    string mobile = Convert.ToString(objCustomer[0].Mobile.ToString());
+                    string otpNumber = objCustomer[0].OTP.ToString();
+                    string fullName = objCustomer[0].FULLNAME.ToString();
+                    string mobile = objCustomer[0].Mobile.ToString();
                     if (otpNumber != string.Empty)
                     {
                         objMail.SendSMS(mobile, otpNumber, fullName, null, 11);
@@ -556,21 +556,21 @@ namespace PELMETIA
         public AuthenticateAndFetchDataResponse AuthenticateAndFetchCustomerDetails(SignatureData signatureData)
         {
             WS_MobileAPI Objws = new WS_MobileAPI();
-            AuthenticateAndFetchDataResponse objReq = new AuthenticateAndFetchDataResponse();
+            AuthenticateAndFetchDataResponse objRes = new AuthenticateAndFetchDataResponse();
             try
             {
                 if (System.Configuration.ConfigurationManager.AppSettings["IsDeveloperLogRequired"] == "Y")
                 {
                     AppLog.TraceService("MobileRequestLog", "DeviceID :" + signatureData.deviceUID + "   Service : AuthenticateAndFetchCustomerDetails Request :" + JsonConvert.SerializeObject(signatureData));
                 }
-                objReq = Objws.AuthenticateAndFetchCustomerDetails(signatureData);
+                objRes = Objws.AuthenticateAndFetchCustomerDetails(signatureData);
             }
             catch (Exception)
             {
                 throw;
             }
             GC.Collect();
-            return objReq;
+            return objRes;
         }
 
              #endregion

@@ -105,7 +105,6 @@ namespace PELMETIA
                     AppLog.TraceService("MobileRequestLog", "DeviceID :" + reqBranch.DeviceId + "   Service : FetchBranchListByBank Request :" + JsonConvert.SerializeObject(reqBranch));
                 }
 
-                TimeSpan sp = DateTime.UtcNow.TimeOfDay;
                 WS_MobileAPI objMobAPI = new WS_MobileAPI();
                 objBranch = objMobAPI.FetchBranchListByBank(reqBranch);
 
@@ -136,7 +135,6 @@ namespace PELMETIA
                     AppLog.TraceService("MobileRequestLog", "DeviceID :" + reqBank.DeviceId + "   Service : FetchBankListByCou Request :" + JsonConvert.SerializeObject(reqBank));
                 }
 
-                TimeSpan sp = DateTime.UtcNow.TimeOfDay;
                 WS_MobileAPI objMobAPI = new WS_MobileAPI();
                 objCou = objMobAPI.FetchBankListByCou(reqBank);
 
@@ -158,7 +156,6 @@ namespace PELMETIA
         public FetchBeneStateResponse FetchStateListByBank(FetchStateRequest reqState)
         {
 
-            TimeSpan sp = DateTime.UtcNow.TimeOfDay;
             WS_MobileAPI objMobAPI = new WS_MobileAPI();
             FetchBeneStateResponse objBeneState = new FetchBeneStateResponse();
 
@@ -187,7 +184,6 @@ namespace PELMETIA
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public FetchBeneDistrictResponse FetchDistListByState(FetchDistrictRequest reqDist)
         {
-            TimeSpan sp = DateTime.UtcNow.TimeOfDay;
             WS_MobileAPI objMobAPI = new WS_MobileAPI();
             FetchBeneDistrictResponse objDist = new FetchBeneDistrictResponse();
             objDist = objMobAPI.FetchDistListByState(reqDist);
@@ -205,7 +201,6 @@ namespace PELMETIA
 
             try
             {
-                TimeSpan sp = DateTime.UtcNow.TimeOfDay;
                 WS_MobileAPI objMobAPI = new WS_MobileAPI();
 
                 if (ConfigurationManager.AppSettings["IsDeveloperLogRequired"] == "Y")
@@ -246,7 +241,6 @@ namespace PELMETIA
         public MobileAPI.DeleteBeneficiaryResponse DeleteBeneficiary(DeleteBeneficiaryRequest deleteBeneficiaryRequest)
         {
 
-            TimeSpan sp = DateTime.UtcNow.TimeOfDay;
             WS_MobileAPI objMobAPI = new WS_MobileAPI();
             DeleteBeneficiaryResponse objDelBenResponse = new DeleteBeneficiaryResponse();
 
@@ -283,7 +277,6 @@ namespace PELMETIA
                     AppLog.TraceService("MobileRequestLog", "DeviceID :" + updateBeneRequest.DeviceId + "   Service : UpdateBeneficiary Request :" + JsonConvert.SerializeObject(updateBeneRequest));
                 }
 
-                TimeSpan sp = DateTime.UtcNow.TimeOfDay;
                 WS_MobileAPI objMobAPI = new WS_MobileAPI();
                 objUpdateBeneficiaryResponse = objMobAPI.UpdateBeneficiary(updateBeneRequest);
 
@@ -317,7 +310,6 @@ namespace PELMETIA
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public MobileAPI.FetchRateResponse DisplayRate(FetchRateRequest objRate)
         {
-            TimeSpan sp = DateTime.UtcNow.TimeOfDay;
             WS_MobileAPI objMobAPI = new WS_MobileAPI();
             FetchRateResponse objRateResponse = new FetchRateResponse();
 
@@ -413,7 +405,6 @@ namespace PELMETIA
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public FetchSchoolListResponse SchoolList(FetchSchoolListRequest objSchool)
         {
-            TimeSpan sp = DateTime.UtcNow.TimeOfDay;
             WS_MobileAPI objMobAPI = new WS_MobileAPI();
             FetchSchoolListResponse objSchList = new FetchSchoolListResponse();
             objSchList = objMobAPI.SchoolList(objSchool);
@@ -425,7 +416,6 @@ namespace PELMETIA
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public FetchSchoolFeeStudResponse SchoolApplFee(FetchSchoolApplFeeRequest objSclAppFee)
         {
-            TimeSpan sp = DateTime.UtcNow.TimeOfDay;
             WS_MobileAPI objMobAPI = new WS_MobileAPI();
             FetchSchoolFeeStudResponse objSchApplFee = new FetchSchoolFeeStudResponse();
             objSchApplFee = objMobAPI.SchoolApplFee(objSclAppFee);
@@ -437,7 +427,6 @@ namespace PELMETIA
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public FetchSchoolFeeGridResponse SchoolFeeList(FetchSchoolFeeGridRequest objSclFeeList)
         {
-            TimeSpan sp = DateTime.UtcNow.TimeOfDay;
             WS_MobileAPI objMobAPI = new WS_MobileAPI();
             FetchSchoolFeeGridResponse objSchFeeList = new FetchSchoolFeeGridResponse();
             objSchFeeList = objMobAPI.SchoolFeeList(objSclFeeList);
@@ -449,7 +438,6 @@ namespace PELMETIA
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public AddStudentResponse InsertStudent(AddStudentRequest objAddStud)
         {
-            TimeSpan sp = DateTime.UtcNow.TimeOfDay;
             WS_MobileAPI objMobAPI = new WS_MobileAPI();
             AddStudentResponse objAddStudRet = new AddStudentResponse();
             objAddStudRet = objMobAPI.InsertStudent(objAddStud);
@@ -461,7 +449,6 @@ namespace PELMETIA
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public FetchSchoolFeeTxnResponse InsertSchoolFeeTxn(AddSchoolFeeTxnRequest objSchoolTxn)
         {
-            TimeSpan sp = DateTime.UtcNow.TimeOfDay;
             WS_MobileAPI objMobAPI = new WS_MobileAPI();
             FetchSchoolFeeTxnResponse objSchTxnRet = new FetchSchoolFeeTxnResponse();
             objSchTxnRet = objMobAPI.InsertSchoolFeeTxn(objSchoolTxn);
@@ -492,8 +479,8 @@ namespace PELMETIA
                 if (ObjCusmail != null && ObjCusmail.Count() > 0 && ObjCusmail[0].Mobile != null)
                 {
                     string CustEmail = string.Empty;
-                    string CustName = Convert.ToString(ObjCusmail[0].FULLNAME.ToString());
-                    string CustMobileNumber = Convert.ToString(ObjCusmail[0].Mobile.ToString());
+                    string CustName = ObjCusmail[0].FULLNAME.ToString();
+                    string CustMobileNumber = ObjCusmail[0].Mobile.ToString();
 
                     if (objPwdChange.flag.Contains("Sucess") && CustMobileNumber != string.Empty)
                     {

@@ -430,7 +430,7 @@ namespace PELMETIA
                         string BbmRate_DelsutRequest = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\r\n" +
                     "<ServiceRequest>\r\n" +
                     "<PBCDetail>\r\n" +
-                 "<CompanyCode>" + company + "".ToString().Trim() + "</CompanyCode>\r\n" +
+                 "<CompanyCode>" + company + "</CompanyCode>\r\n" +
                  "<PBCUserName>" + loginid + "</PBCUserName>\r\n" +
                  "<PBCPassword>" + psw + "</PBCPassword>\r\n" +
                  "<PBCServiceCode>" + apiname.Trim() + "</PBCServiceCode>\r\n" +
@@ -442,7 +442,7 @@ namespace PELMETIA
                  "<ServiceDateTime>" + timestamp.Trim() + "</ServiceDateTime>\r\n" +
                  "<EntityCode>" + entity.Trim() + "</EntityCode>\r\n" +
                  "<LogStatus>N</LogStatus>\r\n" +
-                 "<PBCOtherDetail>" + Convert.ToInt32(101).ToString() + "</PBCOtherDetail>\r\n" +
+                 "<PBCOtherDetail>101</PBCOtherDetail>\r\n" +
                     "</PBCDetail>\r\n" +
                     "<RateDetail>\r\n" +
                     "<ServiceCode>" + paymentMethod + "</ServiceCode> \r\n" +

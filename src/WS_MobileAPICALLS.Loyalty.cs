@@ -30,29 +30,27 @@ namespace PELMETIA
 
         public static string GetOutDataValue(string inputValue)
         {
-            string displayValues;
             try
             {
-                byte[] keyArray = Convert.FromBase64String(inputValue);
-                string str3 = "YOUR_DECRYPTION_KEY";
+                byte[] cipherBytes = Convert.FromBase64String(inputValue);
+                string key = "YOUR_DECRYPTION_KEY";
                 MD5CryptoServiceProvider hashProvider = new MD5CryptoServiceProvider();
-                byte[] bytes = hashProvider.ComputeHash(Encoding.UTF32.GetBytes(str3));
+                byte[] keyHash = hashProvider.ComputeHash(Encoding.UTF32.GetBytes(key));
                 hashProvider.Clear();
                 TripleDESCryptoServiceProvider provider = new TripleDESCryptoServiceProvider
                 {
-                    Key = bytes,
+                    Key = keyHash,
                     Mode = CipherMode.ECB,
                     Padding = PaddingMode.PKCS7
                 };
-                byte[] buffer4 = provider.CreateDecryptor().TransformFinalBlock(keyArray, 0, keyArray.Length);
+                byte[] plainBytes = provider.CreateDecryptor().TransformFinalBlock(cipherBytes, 0, cipherBytes.Length);
                 provider.Clear();
-                return Encoding.UTF32.GetString(buffer4);
+                return Encoding.UTF32.GetString(plainBytes);
             }
             catch
             {
-                displayValues = "0";
+                return "0";
             }
-            return displayValues;
         }
 
         [WebMethod]

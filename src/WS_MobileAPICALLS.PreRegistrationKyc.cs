@@ -509,7 +509,7 @@ namespace PELMETIA
 
             try
             {
-                string strCivilidexpirydate = string.Empty;
+                string RespIDno = string.Empty;
                 string _result, _ResulteFlag;
                 string FirstName = string.Empty;
                 string MiddleName = string.Empty;
@@ -521,11 +521,11 @@ namespace PELMETIA
 
 
 
-                this.GetAPI(DocUploadData, out _result, out _ResulteFlag, out strCivilidexpirydate, out FirstName, out MiddleName, out LastName, out Dateofbirth, out ExpiryDate, out Passportno, out Profession);
+                this.GetAPI(DocUploadData, out _result, out _ResulteFlag, out RespIDno, out FirstName, out MiddleName, out LastName, out Dateofbirth, out ExpiryDate, out Passportno, out Profession);
 
                 if (_ResulteFlag == "1")
                 {
-                    if (DocUploadData.IDNo.Trim() != string.Empty && strCivilidexpirydate.ToUpper().Trim().Contains(DocUploadData.IDNo.ToUpper().Trim()))
+                    if (DocUploadData.IDNo.Trim() != string.Empty && RespIDno.ToUpper().Trim().Contains(DocUploadData.IDNo.ToUpper().Trim()))
                     {
                         AppClasses.AppLog.TraceError("IDmissionResponse", "CustomerID" + DocUploadData.customerPreRegID + "Success:" + _result);
 
@@ -544,19 +544,16 @@ namespace PELMETIA
                         SelfeeImageBase64 = DocUploadData.idSelfieBase64.ToString().Trim();
                         if (FrontImageBase64 != string.Empty)
                         {
-                            string base64img1 = FrontImageBase64.Trim();
-                            SaveImageFront(base64img1, Convert.ToString(DocUploadData.customerPreRegID));
+                            SaveImageFront(FrontImageBase64, DocUploadData.customerPreRegID);
 
                         }
                         if (BackImageBase64 != string.Empty)
                         {
-                            string base64img2 = BackImageBase64.Trim();
-                            SaveImageBack(base64img2, Convert.ToString(DocUploadData.customerPreRegID));
+                            SaveImageBack(BackImageBase64, DocUploadData.customerPreRegID);
                         }
                         if (SelfeeImageBase64 != string.Empty)
                         {
-                            string base64img3 = SelfeeImageBase64.Trim();
-                            SaveSelfee(base64img3, Convert.ToString(DocUploadData.customerPreRegID));
+                            SaveSelfee(SelfeeImageBase64, DocUploadData.customerPreRegID);
                         }
                     }
                     else

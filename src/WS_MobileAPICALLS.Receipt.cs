@@ -54,7 +54,6 @@ namespace PELMETIA
                         DataTable dt = ds.Tables[0];
                         string filename = string.Empty;
 
-                        // step 1: creation of a document-object
                         Document document = new Document(PageSize.A4, 30, 30, 30, 30);
 
                         string delPath = ConfigurationManager.AppSettings["ReceiptDownloadLocal"].ToString() + pdfname;

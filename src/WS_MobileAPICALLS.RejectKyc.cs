@@ -64,34 +64,31 @@ namespace PELMETIA
             {
             
                 string ErrorDiscription = string.Empty;
+                string RespIDno = string.Empty;
                 string ResultFlag = string.Empty;
-                string IsOCR = "1";
-                GETREJECTAPIREKYC(objUpdateRejectKyc, out ErrorDiscription, out IsOCR, out ResultFlag);
-                if (IsOCR == "1")
+                GETREJECTAPIREKYC(objUpdateRejectKyc, out ErrorDiscription, out ResultFlag, out RespIDno);
+                if (ResultFlag == "1")
                 {
-                    if (objUpdateRejectKyc.CustomerIDNo.Trim() != string.Empty && ResultFlag.ToUpper().Trim().Contains(objUpdateRejectKyc.CustomerIDNo.ToUpper().Trim()))
+                    if (objUpdateRejectKyc.CustomerIDNo.Trim() != string.Empty && RespIDno.ToUpper().Trim().Contains(objUpdateRejectKyc.CustomerIDNo.ToUpper().Trim()))
                     {
                         _objUpRekyc = objUpRekyc.UpdateRejectKycOperation(objUpdateRejectKyc);
-                        string FrontImageName = string.Empty;
-                        string BackImageName = string.Empty;
-                        string Selfee = string.Empty;
-                        FrontImageName = objUpdateRejectKyc.Base64FrontImage.ToString().Trim();
-                        BackImageName = objUpdateRejectKyc.Base64BackImage.ToString().Trim();
-                        Selfee = objUpdateRejectKyc.Base64Selfie.ToString().Trim();
-                        if (FrontImageName != string.Empty)
+                        string FrontImageBase64 = string.Empty;
+                        string BackImageBase64 = string.Empty;
+                        string SelfeeImageBase64 = string.Empty;
+                        FrontImageBase64 = objUpdateRejectKyc.Base64FrontImage.ToString().Trim();
+                        BackImageBase64 = objUpdateRejectKyc.Base64BackImage.ToString().Trim();
+                        SelfeeImageBase64 = objUpdateRejectKyc.Base64Selfie.ToString().Trim();
+                        if (FrontImageBase64 != string.Empty)
                         {
-                            string CustomImageNamef = FrontImageName.Trim();
-                            SaveRejectkycImageFront(CustomImageNamef, Convert.ToString(objUpdateRejectKyc.FrontImage));
+                            SaveRejectkycImageFront(FrontImageBase64, objUpdateRejectKyc.FrontImage);
                         }
-                        if (BackImageName != string.Empty)
+                        if (BackImageBase64 != string.Empty)
                         {
-                            string CustomImageNameb = BackImageName.Trim();
-                            SaveRejectkycImageBack(CustomImageNameb, Convert.ToString(objUpdateRejectKyc.BackImage));
+                            SaveRejectkycImageBack(BackImageBase64, objUpdateRejectKyc.BackImage);
                         }
-                        if (Selfee != string.Empty)
+                        if (SelfeeImageBase64 != string.Empty)
                         {
-                            string CustomImageSelfee = Selfee.Trim();
-                            SaveRejectkycSelfee(CustomImageSelfee, Convert.ToString(objUpdateRejectKyc.CustImageUp));
+                            SaveRejectkycSelfee(SelfeeImageBase64, objUpdateRejectKyc.CustImageUp);
                         }
                     }
                     else
@@ -101,12 +98,12 @@ namespace PELMETIA
                     }
 
                 }
-                else if (IsOCR == "2")
+                else if (ResultFlag == "2")
                 {
                     AppLog.TraceError("IDmissionResponse", "CustomerID rej-kyc" + objUpdateRejectKyc.PreRegID + " ReulstFlag 2 Failed:" + ErrorDiscription);
                     _objUpRekyc.ApiResponse = GetApiResponse(2, "Failed", ErrorDiscription);
                 }
-                else if (IsOCR == "3")
+                else if (ResultFlag == "3")
                 {
                     AppLog.TraceError("IDmissionResponse", "CustomerID rej-kyc" + objUpdateRejectKyc.PreRegID + " ReulstFlag 4 Failed:" + ErrorDiscription);
                     _objUpRekyc.ApiResponse = GetApiResponse(4, "Failed", "Entered CPR is not matching with Uploaded CPR");
@@ -177,13 +174,11 @@ namespace PELMETIA
         #endregion
 
 
-        public void SaveImageFront(string FrontImageName, string RemCode)
+        public void SaveImageFront(string FrontImageBase64, string RemCode)
         {
-            string Front;
-            Front = FrontImageName; 
             string name = RemCode + "800Front.jpeg";
-            string path = ConfigurationManager.AppSettings["KycImgFront"].ToString() + name.ToString();
-            byte[] bytes = Convert.FromBase64String(Front);
+            string path = ConfigurationManager.AppSettings["KycImgFront"].ToString() + name;
+            byte[] bytes = Convert.FromBase64String(FrontImageBase64);
             using (FileStream stream = new FileStream(path, FileMode.Create))
             {
                 stream.Write(bytes, 0, bytes.Length);
@@ -191,41 +186,33 @@ namespace PELMETIA
             }
 
         }
-        public void SaveImageBack(string BackImageName,string RemCode)
+        public void SaveImageBack(string BackImageBase64,string RemCode)
         {
-            string Back;
-            Back = BackImageName;
-
             string name = RemCode + "800Back.jpeg";
-            string path = ConfigurationManager.AppSettings["KycImgBack"].ToString() + name.ToString();
-            byte[] bytes = Convert.FromBase64String(Back);
+            string path = ConfigurationManager.AppSettings["KycImgBack"].ToString() + name;
+            byte[] bytes = Convert.FromBase64String(BackImageBase64);
             using (FileStream stream = new FileStream(path, FileMode.Create))
             {
                 stream.Write(bytes, 0, bytes.Length);
                 stream.Flush();
             }
         }
-        public void SaveSelfee(string Selfee, string RemCode)
+        public void SaveSelfee(string SelfeeImageBase64, string RemCode)
         {
-            string Self;
-            Self = Selfee;
-
             string name = RemCode + "800Selfee.jpeg";
-            string path = ConfigurationManager.AppSettings["KycImgSelfie"].ToString() + name.ToString();
-            byte[] bytes = Convert.FromBase64String(Self);
+            string path = ConfigurationManager.AppSettings["KycImgSelfie"].ToString() + name;
+            byte[] bytes = Convert.FromBase64String(SelfeeImageBase64);
             using (FileStream stream = new FileStream(path, FileMode.Create))
             {
                 stream.Write(bytes, 0, bytes.Length);
                 stream.Flush();
             }
         }
-        public void SaveRejectkycImageFront(string FrontImageName, string RemCode)
+        public void SaveRejectkycImageFront(string FrontImageBase64, string ImageName)
         {
-            string Front;
-            Front = FrontImageName; 
-            string name = Path.GetFileName(RemCode);
-            string path = ConfigurationManager.AppSettings["KycImgFront"].ToString() + name.ToString();
-            byte[] bytes = Convert.FromBase64String(Front);
+            string name = Path.GetFileName(ImageName);
+            string path = ConfigurationManager.AppSettings["KycImgFront"].ToString() + name;
+            byte[] bytes = Convert.FromBase64String(FrontImageBase64);
             using (FileStream stream = new FileStream(path, FileMode.Create))
             {
                 stream.Write(bytes, 0, bytes.Length);
@@ -233,28 +220,22 @@ namespace PELMETIA
             }
 
         }
-        public void SaveRejectkycImageBack(string BackImageName, string RemCode)
+        public void SaveRejectkycImageBack(string BackImageBase64, string ImageName)
         {
-            string Back;
-            Back = BackImageName;
-
-            string name = Path.GetFileName(RemCode);
-            string path = ConfigurationManager.AppSettings["KycImgBack"].ToString() + name.ToString();
-            byte[] bytes = Convert.FromBase64String(Back);
+            string name = Path.GetFileName(ImageName);
+            string path = ConfigurationManager.AppSettings["KycImgBack"].ToString() + name;
+            byte[] bytes = Convert.FromBase64String(BackImageBase64);
             using (FileStream stream = new FileStream(path, FileMode.Create))
             {
                 stream.Write(bytes, 0, bytes.Length);
                 stream.Flush();
             }
         }
-        public void SaveRejectkycSelfee(string Selfee, string RemCode)
+        public void SaveRejectkycSelfee(string SelfeeImageBase64, string ImageName)
         {
-            string Self;
-            Self = Selfee;
-
-            string name = Path.GetFileName(RemCode);
-            string path = ConfigurationManager.AppSettings["KycImgSelfie"].ToString() + name.ToString();
-            byte[] bytes = Convert.FromBase64String(Self);
+            string name = Path.GetFileName(ImageName);
+            string path = ConfigurationManager.AppSettings["KycImgSelfie"].ToString() + name;
+            byte[] bytes = Convert.FromBase64String(SelfeeImageBase64);
             using (FileStream stream = new FileStream(path, FileMode.Create))
             {
                 stream.Write(bytes, 0, bytes.Length);
@@ -272,10 +253,7 @@ namespace PELMETIA
                 base64file = base64file.Substring(base64file.IndexOf(",") + 1);
             }
             byte[] bytes = Convert.FromBase64String(base64file);
-            //STEP 4: CREATE DIRECTORY IF IT DOES NOT EXIST
             Directory.CreateDirectory(Path.GetDirectoryName(filePath));
-
-            //STEP 5: SAVE TO DIRECTORY
             using (FileStream stream = new FileStream(imagePath, FileMode.Create))
             {
                 stream.Write(bytes, 0, bytes.Length);
@@ -355,7 +333,6 @@ namespace PELMETIA
                 AppLog.TraceError("IDmissionResponse", "CustomerID -" + DocUploadData.customerPreRegID + "  Request : " + strXML.Replace("<PBCPassword>YOUR_PBC_PASSWORD</PBCPassword>", "<PBCPassword>****</PBCPassword>"));
                 XmlDocument xmlDoc = objComm.GetXmlDocResponse(strXML);
                 StringReader oStringReader = new StringReader(xmlDoc.InnerXml.ToString());
-                xmlDoc.InnerXml.ToString();
                 DataSet dsret = new DataSet();
                 dsret.ReadXml(oStringReader);
                 AppLog.TraceError("IDmissionResponse", "CustomerID -" + DocUploadData.customerPreRegID + "  Response : " + xmlDoc.InnerXml.ToString());
@@ -505,7 +482,6 @@ namespace PELMETIA
                 AppLog.TraceError("IDmissionResponse", "CustomerID ID renwal-" + DocUploadData.IDNo + "  Request : " + strXML.Replace("<PBCPassword>YOUR_PBC_PASSWORD</PBCPassword>", "<PBCPassword>****</PBCPassword>"));
                 XmlDocument xmlDoc = objComm.GetXmlDocResponse(strXML);
                 StringReader oStringReader = new StringReader(xmlDoc.InnerXml.ToString());
-                xmlDoc.InnerXml.ToString();
                 DataSet dsret = new DataSet();
 
                 dsret.ReadXml(oStringReader);

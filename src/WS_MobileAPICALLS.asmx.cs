@@ -91,25 +91,25 @@ namespace PELMETIA
 
         public AddProfilePicResponse AddProfilePic(AddProfilePicRequest ProfilePic)
         {
-            WS_MobileAPI CustomerRegistration_WS = new WS_MobileAPI();
-            AddProfilePicResponse CustomerRegistration_Resp = new AddProfilePicResponse();
+            WS_MobileAPI ProfilePic_WS = new WS_MobileAPI();
+            AddProfilePicResponse ProfilePic_Resp = new AddProfilePicResponse();
             try
             {
                 if (System.Configuration.ConfigurationManager.AppSettings["IsDeveloperLogRequired"] == "Y")
                 {
                     AppClasses.AppLog.TraceService("MobileRequestLog", "DeviceID :" + ProfilePic.deviceId + "   Service : AddProfilePic Request :" + Newtonsoft.Json.JsonConvert.SerializeObject(ProfilePic));
                 }
-                CustomerRegistration_Resp = CustomerRegistration_WS.AddProfilePic(ProfilePic);
+                ProfilePic_Resp = ProfilePic_WS.AddProfilePic(ProfilePic);
 
-                string img = CustomerRegistration_Resp.imgName;
+                string img = ProfilePic_Resp.imgName;
                 string imgpath = WebConfigurationManager.AppSettings["ImagePath"].ToString() + img;
-                CustomerRegistration_Resp.imgName = imgpath;
-                return CustomerRegistration_Resp;
+                ProfilePic_Resp.imgName = imgpath;
+                return ProfilePic_Resp;
             }
             catch (Exception ex)
             {
                 AppLog.TraceService("Profile Pic", ex.ToString());
-                return CustomerRegistration_Resp;
+                return ProfilePic_Resp;
             }
         }
 
@@ -117,21 +117,21 @@ namespace PELMETIA
         [System.Web.Script.Services.ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public EditProfileResponse EditProfile(EditProfileRequest EditProfile)
         {
-            WS_MobileAPI CustomerRegistration_WS = new WS_MobileAPI();
-            EditProfileResponse CustomerRegistration_Resp = new EditProfileResponse();
+            WS_MobileAPI EditProfile_WS = new WS_MobileAPI();
+            EditProfileResponse EditProfile_Resp = new EditProfileResponse();
             try
             {
                 if (System.Configuration.ConfigurationManager.AppSettings["IsDeveloperLogRequired"] == "Y")
                 {
                     AppClasses.AppLog.TraceService("MobileRequestLog", "DeviceID :" + EditProfile.deviceId + "   Service : EditProfile Request :" + Newtonsoft.Json.JsonConvert.SerializeObject(EditProfile));
                 }
-                CustomerRegistration_Resp = CustomerRegistration_WS.EditProfile(EditProfile);
-                return CustomerRegistration_Resp;
+                EditProfile_Resp = EditProfile_WS.EditProfile(EditProfile);
+                return EditProfile_Resp;
             }
             catch (Exception ex)
             {
                 AppLog.TraceService("EditProfile Pic", ex.ToString());
-                return CustomerRegistration_Resp;
+                return EditProfile_Resp;
             }
         }
 
@@ -143,10 +143,10 @@ namespace PELMETIA
             try
             {
                 WS_MobileAPI RekycWs = new WS_MobileAPI();
-                string ResponseeData = string.Empty;
+                string RespIDno = string.Empty;
                 string _ReulstMessage = string.Empty;
                 string _ReulstFlag = "";
-                GetAPIREKYC(RekycRequest, out _ReulstMessage, out _ReulstFlag, out ResponseeData);
+                GetAPIREKYC(RekycRequest, out _ReulstMessage, out _ReulstFlag, out RespIDno);
                 if (_ReulstFlag == "1")
                 {
 
@@ -222,9 +222,9 @@ namespace PELMETIA
                 {
                     AppClasses.AppLog.TraceService("MobileRequestLog", "DeviceID :" + AddInquiryReq.deviceId + "   Service : AddInquiry Request :" + Newtonsoft.Json.JsonConvert.SerializeObject(AddInquiryReq));
                 }
-                WS_MobileAPI AddFeedbackws = new WS_MobileAPI();
+                WS_MobileAPI AddInquiryws = new WS_MobileAPI();
 
-                _AddInquiryResponse = AddFeedbackws.AddInquiry(AddInquiryReq);
+                _AddInquiryResponse = AddInquiryws.AddInquiry(AddInquiryReq);
 
                 GC.Collect();
             }
@@ -255,7 +255,6 @@ namespace PELMETIA
                 }
 
 
-                TimeSpan _Currenttimestampsstart = DateTime.UtcNow.TimeOfDay;
                 WS_MobileAPI FetchUBLBranchListWS = new WS_MobileAPI();
 
                 FetchUBLBranchListDataResponse = FetchUBLBranchListWS.FetchUBLBranchList(FetchUBLBranchListData);
@@ -357,13 +356,13 @@ namespace PELMETIA
                 {
                     if (_CustomerFirstMail[0].MobileNo != null)
                     {
-                        CustID = System.Convert.ToString(_CustomerFirstMail[0].custID.ToString());
-                        existCheck = System.Convert.ToString(_CustomerFirstMail[0].existCheck.ToString());
-                        Sources = System.Convert.ToString(_CustomerFirstMail[0].Sources.ToString());
+                        CustID = _CustomerFirstMail[0].custID.ToString();
+                        existCheck = _CustomerFirstMail[0].existCheck.ToString();
+                        Sources = _CustomerFirstMail[0].Sources.ToString();
 
-                        CustName = System.Convert.ToString(_CustomerFirstMail[0].CustName.ToString());
-                        MobileNo = System.Convert.ToString(_CustomerFirstMail[0].MobileNo.ToString());
-                        OTPVALUE = System.Convert.ToString(_CustomerFirstMail[0].OTP.ToString());
+                        CustName = _CustomerFirstMail[0].CustName.ToString();
+                        MobileNo = _CustomerFirstMail[0].MobileNo.ToString();
+                        OTPVALUE = _CustomerFirstMail[0].OTP.ToString();
 
                         if (existCheck.Equals("2"))//PreRegistered Customer Data BOOK
                         {
@@ -425,11 +424,11 @@ namespace PELMETIA
             {
                 if (_CustomerRegMail[0].Status != null && _CustomerRegMail[0].mobile != null)
                 {
-                    string _Response = System.Convert.ToString(_CustomerRegMail[0].Status.ToString());
-                    CustMobileNo = System.Convert.ToString(_CustomerRegMail[0].mobile.ToString());
-                    CustEMAIL = System.Convert.ToString(_CustomerRegMail[0].email.ToString());
-                    subBy = System.Convert.ToString(_CustomerRegMail[0].subBy.ToString());
-                    CustName = System.Convert.ToString(_CustomerRegMail[0].CustName.ToString());
+                    string _Response = _CustomerRegMail[0].Status.ToString();
+                    CustMobileNo = _CustomerRegMail[0].mobile.ToString();
+                    CustEMAIL = _CustomerRegMail[0].email.ToString();
+                    subBy = _CustomerRegMail[0].subBy.ToString();
+                    CustName = _CustomerRegMail[0].CustName.ToString();
                     if (_Response == "1")
                     {
                         if (subBy.Equals("0"))
@@ -532,23 +531,23 @@ namespace PELMETIA
         [System.Web.Script.Services.ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public FetchReferalPromoResponse ExistReferalFriendList(CheckPromotionRequest reqRefredList)
         {
-            FetchReferalPromoResponse _FetchInquiryResponse = new FetchReferalPromoResponse();
+            FetchReferalPromoResponse _FetchReferalPromoResponse = new FetchReferalPromoResponse();
             try
             {
-                WS_MobileAPI FetchInquiryWS = new WS_MobileAPI();
+                WS_MobileAPI FetchReferalPromoWS = new WS_MobileAPI();
                 if (System.Configuration.ConfigurationManager.AppSettings["IsDeveloperLogRequired"] == "Y")
                 {
                     AppClasses.AppLog.TraceService("MobileRequestLog", "DeviceID :" + reqRefredList.deviceId + "   Service : ExistReferalFriendList Request :" + Newtonsoft.Json.JsonConvert.SerializeObject(reqRefredList));
                 }
 
-                _FetchInquiryResponse = FetchInquiryWS.ExistReferalFriendList(reqRefredList);
+                _FetchReferalPromoResponse = FetchReferalPromoWS.ExistReferalFriendList(reqRefredList);
                 GC.Collect();
             }
             catch (Exception)
             {
                 throw;
             }
-            return _FetchInquiryResponse;
+            return _FetchReferalPromoResponse;
         }
 
         [WebMethod]
@@ -563,9 +562,9 @@ namespace PELMETIA
                     AppClasses.AppLog.TraceService("MobileRequestLog", "DeviceID :" + reqfeedbackList.deviceId + "   Service : feedbacktResponse Request :" + Newtonsoft.Json.JsonConvert.SerializeObject(reqfeedbackList));
                 }
 
-                WS_MobileAPI FetchInquiryWS = new WS_MobileAPI();
+                WS_MobileAPI FetchFeedbackWS = new WS_MobileAPI();
 
-                _FeedbackResponse = FetchInquiryWS.FetchfeedbackList(reqfeedbackList);
+                _FeedbackResponse = FetchFeedbackWS.FetchfeedbackList(reqfeedbackList);
 
                 GC.Collect();
 
@@ -606,14 +605,14 @@ namespace PELMETIA
         {
 
             WS_MobileAPI WSClass = new WS_MobileAPI();
-            FetchReferalPromoResponse fetchInquiryResponse = new FetchReferalPromoResponse();
+            FetchReferalPromoResponse fetchReferalPromoResponse = new FetchReferalPromoResponse();
             try
             {
                 if (System.Configuration.ConfigurationManager.AppSettings["IsDeveloperLogRequired"] == "Y")
                 {
                     AppClasses.AppLog.TraceService("MobileRequestLog", "DeviceID :" + reqCheckPromotion.deviceId + "   Service : PromotionReferalFriendList Request :" + Newtonsoft.Json.JsonConvert.SerializeObject(reqCheckPromotion));
                 }
-                fetchInquiryResponse = WSClass.PromotionReferalFriendList(reqCheckPromotion);
+                fetchReferalPromoResponse = WSClass.PromotionReferalFriendList(reqCheckPromotion);
 
                 GC.Collect();
 
@@ -623,7 +622,7 @@ namespace PELMETIA
                 throw;
             }
 
-            return fetchInquiryResponse;
+            return fetchReferalPromoResponse;
         }
 
         [WebMethod]
@@ -631,15 +630,15 @@ namespace PELMETIA
         public FetchConfirmPromotionResponse PromotionConfirm(ConfirmPromotionRequest reqConfirmPromotion)
         {
 
-            FetchConfirmPromotionResponse fetchInquiryResponse = new FetchConfirmPromotionResponse();
-            WS_MobileAPI fetchInquiryWs = new WS_MobileAPI();
+            FetchConfirmPromotionResponse confirmPromotionResponse = new FetchConfirmPromotionResponse();
+            WS_MobileAPI confirmPromotionWs = new WS_MobileAPI();
             try
             {
                 if (System.Configuration.ConfigurationManager.AppSettings["IsDeveloperLogRequired"] == "Y")
                 {
                     AppClasses.AppLog.TraceService("MobileRequestLog", "DeviceID :" + reqConfirmPromotion.deviceId + "   Service : PromotionConfirm Request :" + Newtonsoft.Json.JsonConvert.SerializeObject(reqConfirmPromotion));
                 }
-                fetchInquiryResponse = fetchInquiryWs.PromotionConfirm(reqConfirmPromotion);
+                confirmPromotionResponse = confirmPromotionWs.PromotionConfirm(reqConfirmPromotion);
 
             }
             catch (Exception)
@@ -647,7 +646,7 @@ namespace PELMETIA
                 throw;
             }
             GC.Collect();
-            return fetchInquiryResponse;
+            return confirmPromotionResponse;
         }
 
         [WebMethod]

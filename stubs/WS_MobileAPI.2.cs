@@ -1,4 +1,4 @@
-// Second part of the stand-in for the core MobileAPI service (operations of WS_MobileAPICALLS.2-5 facade files).
+// Second part of the stand-in for the core MobileAPI service (operations the facade calls from its other partial files).
 using System;
 using System.Data;
 using System.Linq;
