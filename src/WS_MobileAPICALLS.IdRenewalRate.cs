@@ -15,9 +15,6 @@ namespace PELMETIA
 {
     public partial class WS_MobileAPICALLS : System.Web.Services.WebService
     {
-        WS_MobileAPICALLS objComm => this;
-
-
         private void GETREJECTAPIREKYC(MobileAPI.UpdateRejectKycRequest DocUploadData, out string ErrorDiscription, out string ResultFlag, out string RespIDno)
         {
             ResultFlag = string.Empty;
@@ -84,7 +81,7 @@ namespace PELMETIA
                                 "\t                               </AdditionalData>\r\n" +
                                 "                             </ServiceRequest>";
                 AppLog.TraceError("IDmissionResponse", "CustomerID rej-kyc-" + DocUploadData.PreRegID + "  Request : " + pbcReq.Replace("<PBCPassword>YOUR_PBC_PASSWORD</PBCPassword>", "<PBCPassword>****</PBCPassword>"));
-                XmlDocument _Xdoc = objComm.GetXmlDocResponse(pbcReq);
+                XmlDocument _Xdoc = GetXmlDocResponse(pbcReq);
                 System.IO.StringReader xmlSR = new System.IO.StringReader(_Xdoc.InnerXml.ToString());
                 DataSet ds = new DataSet();
                 ds.ReadXml(xmlSR);
@@ -476,7 +473,7 @@ namespace PELMETIA
                     "</ServiceRequest>";
 
                         
-                        XmlDocument _Xdoc = objComm.GetXmlDocResponse(BbmRate_DelsutRequest);
+                        XmlDocument _Xdoc = GetXmlDocResponse(BbmRate_DelsutRequest);
                         AppLog.TraceService("GetAPIRate", "CustomerID -" + objAPIRaterequest.remCode.ToString() + " response :" + _Xdoc.InnerXml.ToString());
                         System.IO.StringReader xmlSR = new System.IO.StringReader(_Xdoc.InnerXml.ToString());
 

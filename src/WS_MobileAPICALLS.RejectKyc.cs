@@ -331,7 +331,7 @@ namespace PELMETIA
 	                               </AdditionalData>
                              </ServiceRequest>";
                 AppLog.TraceError("IDmissionResponse", "CustomerID -" + DocUploadData.customerPreRegID + "  Request : " + strXML.Replace("<PBCPassword>YOUR_PBC_PASSWORD</PBCPassword>", "<PBCPassword>****</PBCPassword>"));
-                XmlDocument xmlDoc = objComm.GetXmlDocResponse(strXML);
+                XmlDocument xmlDoc = GetXmlDocResponse(strXML);
                 StringReader oStringReader = new StringReader(xmlDoc.InnerXml.ToString());
                 DataSet dsret = new DataSet();
                 dsret.ReadXml(oStringReader);
@@ -480,7 +480,7 @@ namespace PELMETIA
 	                               </AdditionalData>
                              </ServiceRequest>";
                 AppLog.TraceError("IDmissionResponse", "CustomerID ID renwal-" + DocUploadData.IDNo + "  Request : " + strXML.Replace("<PBCPassword>YOUR_PBC_PASSWORD</PBCPassword>", "<PBCPassword>****</PBCPassword>"));
-                XmlDocument xmlDoc = objComm.GetXmlDocResponse(strXML);
+                XmlDocument xmlDoc = GetXmlDocResponse(strXML);
                 StringReader oStringReader = new StringReader(xmlDoc.InnerXml.ToString());
                 DataSet dsret = new DataSet();
 
