@@ -221,61 +221,61 @@ namespace PELMETIA
 
         public string ReadFileFromPath(string templateType)
         {
-            string contents = string.Empty;
+            string templatePath = string.Empty;
 
             if (templateType == "CustomerOTP")
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/CustomerRegOTP.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/CustomerRegOTP.tmpl";
             }
             else if (templateType == "Customer")
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/OnlineRegistration.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/OnlineRegistration.tmpl";
 
             }
             else if (templateType == "ForgetPwdOTP")
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/ForgetPwdOTP.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/ForgetPwdOTP.tmpl";
 
             }
             else if (templateType == "ContactUs")
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/ContactUs.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/ContactUs.tmpl";
             }
             else if (templateType == "CustomerRegOTPFirst")
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/CustomerRegOTPFirst.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/CustomerRegOTPFirst.tmpl";
             }
             else if (templateType == "TransactionDetails")
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/TransactionDetails.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/TransactionDetails.tmpl";
             }
             else if (templateType == "TransactionDetailsSchool")
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/TransactionDetailsSchool.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/TransactionDetailsSchool.tmpl";
             }
             else if (templateType == "OTPResend")
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/OTPResend.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/OTPResend.tmpl";
 
             }
             else if (templateType == "OnlineForgetPwd")
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/ForgetPassword.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/ForgetPassword.tmpl";
 
             }
             else if (templateType == "Representative")
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/Representative.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/Representative.tmpl";
             }
             else if (templateType == "CoreDuplicate")
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/CoreDuplicate.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/CoreDuplicate.tmpl";
             }
             else
             {
-                contents = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/AddRemitance.tmpl";
+                templatePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "/EmailTemplates/AddRemitance.tmpl";
             }
-            return System.IO.File.ReadAllText(contents);
+            return System.IO.File.ReadAllText(templatePath);
         }
         public string PrepareMailBodyWithEmail(string Name, string Message, string toEmail, string Type = null)
         {
@@ -343,7 +343,6 @@ namespace PELMETIA
             OnlineMailFactory objEmaliFactory = new OnlineMailFactory();
             objEmail.To.Add(new System.Net.Mail.MailAddress(toEmail, Name));
 
-            OnlineMailFactory oMailFactory = new OnlineMailFactory();
             objEmail.Subject = xmlDs.Tables[0].Rows[0]["subject"].ToString();
             objEmail.Body = xmlDs.Tables[0].Rows[0]["Message"].ToString();
             objEmail.Priority = MailPriority.Normal;
@@ -383,7 +382,6 @@ namespace PELMETIA
             }
 
 
-            OnlineMailFactory oMailFactory = new OnlineMailFactory();
             objEmail.Subject = xmlDs.Tables[0].Rows[0]["subject"].ToString();
             objEmail.Body = xmlDs.Tables[0].Rows[0]["Message"].ToString();
             objEmail.Priority = MailPriority.Normal;
@@ -402,7 +400,7 @@ namespace PELMETIA
             return true;
 
         }
-        private delegate void AsyncMethodCallerOnline(string toEmail, string Name, String otp, string fromMethod, string beneName, string idno);
+        private delegate void AsyncMethodCallerOnline(string toEmail, string Name, String email, string fromMethod, string phone, string idNo);
         private void AsyncCallbackOnline(IAsyncResult ar)
         {
             try
@@ -505,12 +503,11 @@ namespace PELMETIA
             if (bccMail != String.Empty)
             {
                 string[] mlAddresses = bccMail.Split(',');
-                foreach (string email1 in mlAddresses)
+                foreach (string ccAddress in mlAddresses)
                 {
-                    objEmail.CC.Add(new System.Net.Mail.MailAddress(email1));
+                    objEmail.CC.Add(new System.Net.Mail.MailAddress(ccAddress));
                 }
             }
-            OnlineMailFactory oMailFactory = new OnlineMailFactory();
             objEmail.Subject = xmlDs.Tables[0].Rows[0]["subject"].ToString();
             objEmail.Body = xmlDs.Tables[0].Rows[0]["Message"].ToString();
             objEmail.Priority = MailPriority.Normal;

@@ -93,7 +93,6 @@ namespace PELMETIA
                 mm.From = fromAddress;
                 //if the url is of the production server then actual emails will be sent otherwise mails will be sent to the 
                 // address specified in the web config
-                string SMTPHost, SMTPPort, SMTPEmailID, SMTPPWD;
                 if (isLiveURL())
                 {
                     if (pcsEmailMessage.To.Count > 0)
@@ -154,23 +153,18 @@ namespace PELMETIA
                 }
                 mm.Priority = pcsEmailMessage.Priority;
 
-                SMTPHost = Host;
-                SMTPPort = Port.ToString();
-                SMTPEmailID = SMTPEmailId;
-                SMTPPWD = SMTPPassword;
-
-                sc.Host = SMTPHost;
-                if (SMTPEmailID.Trim() != String.Empty)//if the EMAil id is null dont use authentication
+                sc.Host = Host;
+                if (SMTPEmailId.Trim() != String.Empty)//if the EMAil id is null dont use authentication
                 {
                     sc.UseDefaultCredentials = false;
-                    sc.Credentials = new System.Net.NetworkCredential(SMTPEmailID, SMTPPWD);
-                    sc.Port = Convert.ToInt32(SMTPPort);
+                    sc.Credentials = new System.Net.NetworkCredential(SMTPEmailId, SMTPPassword);
+                    sc.Port = Port;
                     sc.EnableSsl = Convert.ToBoolean(enableSSL);
                 }
                 else
                 {
                     sc.UseDefaultCredentials = true;
-                    sc.Port = Convert.ToInt32(SMTPPort);
+                    sc.Port = Port;
                 }
                 sc.Send(mm);
                 res = true;

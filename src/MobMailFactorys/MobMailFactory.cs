@@ -117,20 +117,15 @@ namespace PELMETIA.MobMailFactorys
 
                 mMessage.Priority = pcsEmailMessage.Priority;
 
-                string serverNameAddress = smtpServer;
-                string portNumber = smtpPort.ToString();
-                string userName = username;
-                string passwordString = password;
+                smtpClient.Host = smtpServer;
 
-                smtpClient.Host = serverNameAddress;
-
-                if (userName.Trim() != string.Empty)
+                if (username.Trim() != string.Empty)
                 {
                     //if EMAIL creds have been provided, used it, otherwise use default
                     smtpClient.UseDefaultCredentials = false;
-                    smtpClient.Credentials = new NetworkCredential(userName, passwordString);
+                    smtpClient.Credentials = new NetworkCredential(username, password);
 
-                    smtpClient.Port = Convert.ToInt32(portNumber);
+                    smtpClient.Port = smtpPort;
                     smtpClient.EnableSsl = Convert.ToBoolean(enableSSL);
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
@@ -140,16 +135,16 @@ namespace PELMETIA.MobMailFactorys
                 {
                     smtpClient.UseDefaultCredentials = true;
 
-                    smtpClient.Port = Convert.ToInt32(portNumber);
+                    smtpClient.Port = smtpPort;
                 }
 
                 smtpClient.Send(mMessage);
                 returnValue = true;
             }
 
-            catch (Exception SMTPException)
+            catch (Exception ex)
             {
-                AppLog.TraceService("MObileAPIServiceErrorLog", SMTPException.ToString());
+                AppLog.TraceService("MObileAPIServiceErrorLog", ex.ToString());
                 
             }
             finally
@@ -162,17 +157,7 @@ namespace PELMETIA.MobMailFactorys
 
         public bool isLiveURL()
         {
-            bool Success = true;
-            
-            if (Success)
-            {
-                return true;
-
-            }
-            else
-            {
-                return false;
-            }
+            return true;
         }
 
     }

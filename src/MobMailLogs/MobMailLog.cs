@@ -376,19 +376,18 @@ namespace PELMETIA.MobMailLogs
             theDataSet.ReadXml(theReader);
 
             MobMail theMobileMail = new MobMail();
-            MobMailFactory theEmailFactory = new MobMailFactory();
 
             theMobileMail.To.Add(new System.Net.Mail.MailAddress(toEmail, Name));
 
             MobMailFactory theEmailMessageFactory = new MobMailFactory();
             theMobileMail.Subject = theDataSet.Tables[0].Rows[0]["subject"].ToString();
             theMobileMail.Body = theDataSet.Tables[0].Rows[0]["Message"].ToString();
-            AppLog.TraceService("MObileMailLog", "Mail To -" + Convert.ToString(toEmail));
-            AppLog.TraceService("MObileMailLog", "Mail To -" + Convert.ToString(Name));
-            AppLog.TraceService("MObileMailLog", "Mail Subject" + Convert.ToString(theMobileMail.Subject));
+            AppLog.TraceService("MObileMailLog", "Mail To -" + toEmail);
+            AppLog.TraceService("MObileMailLog", "Mail To -" + Name);
+            AppLog.TraceService("MObileMailLog", "Mail Subject" + theMobileMail.Subject);
             theMobileMail.Priority = System.Net.Mail.MailPriority.Normal;
             bool MailSentStatus = theEmailMessageFactory.SendEmail(theMobileMail);
-            AppLog.TraceService("MObileMailLog", "Mail Status -" + Convert.ToString(MailSentStatus));
+            AppLog.TraceService("MObileMailLog", "Mail Status -" + MailSentStatus);
 
         }
 
@@ -417,7 +416,6 @@ namespace PELMETIA.MobMailLogs
 
 
             MobMail theMobileMail = new MobMail();
-            MobMailFactory theEmailFactory = new MobMailFactory();
 
             theMobileMail.To.Add(new System.Net.Mail.MailAddress(toEmail, Name));
             if (toBccemail != string.Empty)
@@ -474,7 +472,7 @@ namespace PELMETIA.MobMailLogs
 
         private delegate void AsyncMethodCallerMobile(string mobileNumber, string otp, string name, string beneName, int src);
 
-        private delegate void AsyncMethodCallerOnline(string toEmail, string Name, string otp, string fromMethod, string beneName, string idno);
+        private delegate void AsyncMethodCallerOnline(string toEmail, string Name, string email, string fromMethod, string phone, string idNo);
        
         /// <summary>
         /// Send SMS
@@ -540,15 +538,10 @@ namespace PELMETIA.MobMailLogs
                 msg = msg + " YOUR_APP_HASH";
 
 
-                string Content = string.Empty;
-                string result = string.Empty;
-
-                string strXml = string.Empty;
-
-                strXml = generateXMl(mobileNumber, msg);
+                string strXml = generateXMl(mobileNumber, msg);
                 XmlDocument responseXml = GetXmlDocResponse(strXml, "API");
 
-                StringReader theReader = new StringReader(responseXml.InnerXml.ToString());
+                StringReader theReader = new StringReader(responseXml.InnerXml);
 
                 DataSet theDataSet = new DataSet();
                 theDataSet.ReadXml(theReader);
@@ -609,14 +602,14 @@ namespace PELMETIA.MobMailLogs
             AppLog.TraceError("SMS", "start");
             if (sourceURL.Equals("API"))
             {
-                if ((ConfigurationManager.AppSettings["PostURLPath"] != null) && (ConfigurationManager.AppSettings["PostURLPath"] + "".ToString() != string.Empty))
+                if ((ConfigurationManager.AppSettings["PostURLPath"] != null) && (ConfigurationManager.AppSettings["PostURLPath"] != string.Empty))
                 {
                     strPostURL = ConfigurationManager.AppSettings["PostURLPath"];
                 }
             }
             else
             {
-                if ((ConfigurationManager.AppSettings["PostURLPathQCB"] != null) && (ConfigurationManager.AppSettings["PostURLPathQCB"] + "".ToString() != string.Empty))
+                if ((ConfigurationManager.AppSettings["PostURLPathQCB"] != null) && (ConfigurationManager.AppSettings["PostURLPathQCB"] != string.Empty))
                 {
                     strPostURL = ConfigurationManager.AppSettings["PostURLPathQCB"];
                 }
@@ -667,11 +660,11 @@ namespace PELMETIA.MobMailLogs
                 if (webEx.Status == WebExceptionStatus.SecureChannelFailure || webEx.Status == WebExceptionStatus.KeepAliveFailure || webEx.Status == WebExceptionStatus.Timeout || webEx.Status == WebExceptionStatus.ProxyNameResolutionFailure || webEx.Status == WebExceptionStatus.UnknownError || webEx.Status == WebExceptionStatus.CacheEntryNotFound || webEx.Status == WebExceptionStatus.RequestProhibitedByCachePolicy || webEx.Status == WebExceptionStatus.RequestProhibitedByProxy || webEx.Status == WebExceptionStatus.NameResolutionFailure || webEx.Status == WebExceptionStatus.ConnectFailure || webEx.Status == WebExceptionStatus.SendFailure)
                 {
 
-                    AppLog.TraceError("SMS", "Connection to correspondent Bank Failed 1.+" + webEx.Message.ToString());
+                    AppLog.TraceError("SMS", "Connection to correspondent Bank Failed 1.+" + webEx.Message);
                 }
                 else
                 {
-                    AppLog.TraceError("SMS", "Connection to correspondent Bank Failed 2.+" + webEx.Message.ToString());
+                    AppLog.TraceError("SMS", "Connection to correspondent Bank Failed 2.+" + webEx.Message);
 
                 }
 
@@ -684,7 +677,7 @@ namespace PELMETIA.MobMailLogs
             {
 
 
-                AppLog.TraceError("SMS", "Connection to correspondent Bank Failed 3.+" + ex.Message.ToString());
+                AppLog.TraceError("SMS", "Connection to correspondent Bank Failed 3.+" + ex.Message);
 
                 StackFrame callStack = new StackFrame(1);
                 string ActionName = callStack.GetMethod().ReflectedType.Namespace;
