@@ -1,10 +1,5 @@
 namespace PELMETIA.MobileAPI {
-    using System;
-    using System.Web.Services;
-    using System.Diagnostics;
-    using System.Web.Services.Protocols;
     using System.Xml.Serialization;
-    using System.ComponentModel;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
@@ -1551,5 +1546,3 @@ namespace PELMETIA.MobileAPI {
         }
     }
 }
-
-#pragma warning restore 1591

@@ -1,12 +1,3 @@
-using System;
-using System.Web;
-using System.Security.Cryptography;
-using System.Xml;
-using System.Web.Services;
-using System.Data.SqlClient;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
-
 namespace PELMETIA.MobileAPI
 {
     /// <remarks/>
@@ -30,7 +21,7 @@ namespace PELMETIA.MobileAPI
 
         private string deviceIdField;
 
-        private PELMETIA.MobileAPI.SchoolChild[] jsonStringField;
+        private SchoolChild[] jsonStringField;
 
         private string schoolCodeField;
 
